@@ -101,7 +101,7 @@ namespace _645ClearE.Tests
         /// Clicks the form's button and returns the texts of the message boxes it showed, each
         /// closed as it appears.
         /// </summary>
-        public static List<string> Click(Form form, string button)
+        protected static List<string> Click(Form form, string button)
         {
             List<string> texts = new List<string>();
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
