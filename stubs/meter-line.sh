@@ -7,6 +7,6 @@ set -e
 here=$(cd "$(dirname "$0")" && pwd)
 line=$(mktemp -d)
 socat pty,raw,echo=0,link="$line/meter" pty,raw,echo=0,link="$line/program" >&2 &
-while [ ! -e "$line/program" ]; do sleep 0.1; done
+while [ ! -e "$line/program" ] || [ ! -e "$line/meter" ]; do sleep 0.1; done
 LD_PRELOAD="$here/bin/modemlines.so" mono "$here/bin/Debug/net48/Meter.exe" "$line/meter" "${1:-1}" >&2 &
 echo "$line/program"
