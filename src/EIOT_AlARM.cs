@@ -704,221 +704,236 @@ namespace _645ClearE
 
             // GetBytes gives the float in machine byte order, the same order the reader passes to
             // ToSingle. float.Parse and Convert.ToInt32 throw on text they cannot read. All
-            // parsing for this frame happens before Write, so such an exception leaves the handler
-            // with nothing sent.
-            bytes = System.BitConverter.GetBytes(float.Parse(UOver_V01.Text));
-            I[11] = bytes[0];
-            I[12] = bytes[1];
-            I[13] = bytes[2];
-            I[14] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(UOver_V02.Text));
-            I[15] = bytes[0];
-            I[16] = bytes[1];
-            I[17] = bytes[2];
-            I[18] = bytes[3];
+            // parsing for both frames happens before the first Write, so such an exception is
+            // shown and leaves the handler with nothing sent.
+            try
+            {
+                bytes = System.BitConverter.GetBytes(float.Parse(UOver_V01.Text));
+                I[11] = bytes[0];
+                I[12] = bytes[1];
+                I[13] = bytes[2];
+                I[14] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(UOver_V02.Text));
+                I[15] = bytes[0];
+                I[16] = bytes[1];
+                I[17] = bytes[2];
+                I[18] = bytes[3];
 
-            // Only the low 16 bits of the delay are sent, low byte first, matching the reader. For
-            // example, 300 gives I[19] = 0x2C and I[20] = 0x01, while 70000 goes out as 4464.
-            I[19] = (byte)Convert.ToInt32(UOver_time.Text);
-            I[20] = (byte)((Convert.ToInt32(UOver_time.Text)) >> 8);
+                // Only the low 16 bits of the delay are sent, low byte first, matching the reader. For
+                // example, 300 gives I[19] = 0x2C and I[20] = 0x01, while 70000 goes out as 4464.
+                I[19] = (byte)Convert.ToInt32(UOver_time.Text);
+                I[20] = (byte)((Convert.ToInt32(UOver_time.Text)) >> 8);
 
-            // The 4 bytes after each delay (I[21..24] here) are never filled, so the write sets
-            // those two registers to 0 in every block.
-            bytes = System.BitConverter.GetBytes(float.Parse(ULow_V01.Text));
-            I[25] = bytes[0];
-            I[26] = bytes[1];
-            I[27] = bytes[2];
-            I[28] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(ULow_V02.Text));
-            I[29] = bytes[0];
-            I[30] = bytes[1];
-            I[31] = bytes[2];
-            I[32] = bytes[3];
+                // The 4 bytes after each delay (I[21..24] here) are never filled, so the write sets
+                // those two registers to 0 in every block.
+                bytes = System.BitConverter.GetBytes(float.Parse(ULow_V01.Text));
+                I[25] = bytes[0];
+                I[26] = bytes[1];
+                I[27] = bytes[2];
+                I[28] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(ULow_V02.Text));
+                I[29] = bytes[0];
+                I[30] = bytes[1];
+                I[31] = bytes[2];
+                I[32] = bytes[3];
 
-            I[33] = (byte)Convert.ToInt32(ULow_time.Text);
-            I[34] = (byte)((Convert.ToInt32(ULow_time.Text)) >> 8);
+                I[33] = (byte)Convert.ToInt32(ULow_time.Text);
+                I[34] = (byte)((Convert.ToInt32(ULow_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(IOver_V01.Text));
-            I[39] = bytes[0];
-            I[40] = bytes[1];
-            I[41] = bytes[2];
-            I[42] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(IOver_V02.Text));
-            I[43] = bytes[0];
-            I[44] = bytes[1];
-            I[45] = bytes[2];
-            I[46] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(IOver_V01.Text));
+                I[39] = bytes[0];
+                I[40] = bytes[1];
+                I[41] = bytes[2];
+                I[42] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(IOver_V02.Text));
+                I[43] = bytes[0];
+                I[44] = bytes[1];
+                I[45] = bytes[2];
+                I[46] = bytes[3];
 
-            I[47] = (byte)Convert.ToInt32(IOver_time.Text);
-            I[48] = (byte)((Convert.ToInt32(IOver_time.Text)) >> 8);
+                I[47] = (byte)Convert.ToInt32(IOver_time.Text);
+                I[48] = (byte)((Convert.ToInt32(IOver_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(POver_V01.Text));
-            I[53] = bytes[0];
-            I[54] = bytes[1];
-            I[55] = bytes[2];
-            I[56] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(POver_V02.Text));
-            I[57] = bytes[0];
-            I[58] = bytes[1];
-            I[59] = bytes[2];
-            I[60] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(POver_V01.Text));
+                I[53] = bytes[0];
+                I[54] = bytes[1];
+                I[55] = bytes[2];
+                I[56] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(POver_V02.Text));
+                I[57] = bytes[0];
+                I[58] = bytes[1];
+                I[59] = bytes[2];
+                I[60] = bytes[3];
 
-            I[61] = (byte)Convert.ToInt32(POver_time.Text);
-            I[62] = (byte)((Convert.ToInt32(POver_time.Text)) >> 8);
+                I[61] = (byte)Convert.ToInt32(POver_time.Text);
+                I[62] = (byte)((Convert.ToInt32(POver_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(PLow_V01.Text));
-            I[67] = bytes[0];
-            I[68] = bytes[1];
-            I[69] = bytes[2];
-            I[70] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(PLow_V02.Text));
-            I[71] = bytes[0];
-            I[72] = bytes[1];
-            I[73] = bytes[2];
-            I[74] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(PLow_V01.Text));
+                I[67] = bytes[0];
+                I[68] = bytes[1];
+                I[69] = bytes[2];
+                I[70] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(PLow_V02.Text));
+                I[71] = bytes[0];
+                I[72] = bytes[1];
+                I[73] = bytes[2];
+                I[74] = bytes[3];
 
-            I[75] = (byte)Convert.ToInt32(PLow_time.Text);
-            I[76] = (byte)((Convert.ToInt32(PLow_time.Text)) >> 8);
+                I[75] = (byte)Convert.ToInt32(PLow_time.Text);
+                I[76] = (byte)((Convert.ToInt32(PLow_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(LGOver_V01.Text));
-            I[81] = bytes[0];
-            I[82] = bytes[1];
-            I[83] = bytes[2];
-            I[84] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(LGOver_V02.Text));
-            I[85] = bytes[0];
-            I[86] = bytes[1];
-            I[87] = bytes[2];
-            I[88] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(LGOver_V01.Text));
+                I[81] = bytes[0];
+                I[82] = bytes[1];
+                I[83] = bytes[2];
+                I[84] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(LGOver_V02.Text));
+                I[85] = bytes[0];
+                I[86] = bytes[1];
+                I[87] = bytes[2];
+                I[88] = bytes[3];
 
-            I[89] = (byte)Convert.ToInt32(LGOver_time.Text);
-            I[90] = (byte)((Convert.ToInt32(LGOver_time.Text)) >> 8);
+                I[89] = (byte)Convert.ToInt32(LGOver_time.Text);
+                I[90] = (byte)((Convert.ToInt32(LGOver_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(TOver_V01.Text));
-            I[95] = bytes[0];
-            I[96] = bytes[1];
-            I[97] = bytes[2];
-            I[98] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(TOver_V02.Text));
-            I[99] = bytes[0];
-            I[100] = bytes[1];
-            I[101] = bytes[2];
-            I[102] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(TOver_V01.Text));
+                I[95] = bytes[0];
+                I[96] = bytes[1];
+                I[97] = bytes[2];
+                I[98] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(TOver_V02.Text));
+                I[99] = bytes[0];
+                I[100] = bytes[1];
+                I[101] = bytes[2];
+                I[102] = bytes[3];
 
-            I[103] = (byte)Convert.ToInt32(TOver_time.Text);
-            I[104] = (byte)((Convert.ToInt32(TOver_time.Text)) >> 8);
+                I[103] = (byte)Convert.ToInt32(TOver_time.Text);
+                I[104] = (byte)((Convert.ToInt32(TOver_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(PFOver_V01.Text));
-            I[109] = bytes[0];
-            I[110] = bytes[1];
-            I[111] = bytes[2];
-            I[112] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(PFOver_V02.Text));
-            I[113] = bytes[0];
-            I[114] = bytes[1];
-            I[115] = bytes[2];
-            I[116] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(PFOver_V01.Text));
+                I[109] = bytes[0];
+                I[110] = bytes[1];
+                I[111] = bytes[2];
+                I[112] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(PFOver_V02.Text));
+                I[113] = bytes[0];
+                I[114] = bytes[1];
+                I[115] = bytes[2];
+                I[116] = bytes[3];
 
-            I[117] = (byte)Convert.ToInt32(PFOver_time.Text);
-            I[118] = (byte)((Convert.ToInt32(PFOver_time.Text)) >> 8);
+                I[117] = (byte)Convert.ToInt32(PFOver_time.Text);
+                I[118] = (byte)((Convert.ToInt32(PFOver_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(UUNOver_V01.Text));
-            I[123] = bytes[0];
-            I[124] = bytes[1];
-            I[125] = bytes[2];
-            I[126] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(UUNOver_V02.Text));
-            I[127] = bytes[0];
-            I[128] = bytes[1];
-            I[129] = bytes[2];
-            I[130] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(UUNOver_V01.Text));
+                I[123] = bytes[0];
+                I[124] = bytes[1];
+                I[125] = bytes[2];
+                I[126] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(UUNOver_V02.Text));
+                I[127] = bytes[0];
+                I[128] = bytes[1];
+                I[129] = bytes[2];
+                I[130] = bytes[3];
 
-            I[131] = (byte)Convert.ToInt32(UUNOver_time.Text);
-            I[132] = (byte)((Convert.ToInt32(UUNOver_time.Text)) >> 8);
+                I[131] = (byte)Convert.ToInt32(UUNOver_time.Text);
+                I[132] = (byte)((Convert.ToInt32(UUNOver_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(IUNOver_V01.Text));
-            I[137] = bytes[0];
-            I[138] = bytes[1];
-            I[139] = bytes[2];
-            I[140] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(IUNOver_V02.Text));
-            I[141] = bytes[0];
-            I[142] = bytes[1];
-            I[143] = bytes[2];
-            I[144] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(IUNOver_V01.Text));
+                I[137] = bytes[0];
+                I[138] = bytes[1];
+                I[139] = bytes[2];
+                I[140] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(IUNOver_V02.Text));
+                I[141] = bytes[0];
+                I[142] = bytes[1];
+                I[143] = bytes[2];
+                I[144] = bytes[3];
 
-            I[145] = (byte)Convert.ToInt32(IUNOver_time.Text);
-            I[146] = (byte)((Convert.ToInt32(IUNOver_time.Text)) >> 8);
+                I[145] = (byte)Convert.ToInt32(IUNOver_time.Text);
+                I[146] = (byte)((Convert.ToInt32(IUNOver_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(UATHD_V01.Text));
-            I[151] = bytes[0];
-            I[152] = bytes[1];
-            I[153] = bytes[2];
-            I[154] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(UATHD_V02.Text));
-            I[155] = bytes[0];
-            I[156] = bytes[1];
-            I[157] = bytes[2];
-            I[158] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(UATHD_V01.Text));
+                I[151] = bytes[0];
+                I[152] = bytes[1];
+                I[153] = bytes[2];
+                I[154] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(UATHD_V02.Text));
+                I[155] = bytes[0];
+                I[156] = bytes[1];
+                I[157] = bytes[2];
+                I[158] = bytes[3];
 
-            I[159] = (byte)Convert.ToInt32(UATHD_time.Text);
-            I[160] = (byte)((Convert.ToInt32(UATHD_time.Text)) >> 8);
+                I[159] = (byte)Convert.ToInt32(UATHD_time.Text);
+                I[160] = (byte)((Convert.ToInt32(UATHD_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(UBTHD_V01.Text));
-            I[165] = bytes[0];
-            I[166] = bytes[1];
-            I[167] = bytes[2];
-            I[168] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(UBTHD_V02.Text));
-            I[169] = bytes[0];
-            I[170] = bytes[1];
-            I[171] = bytes[2];
-            I[172] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(UBTHD_V01.Text));
+                I[165] = bytes[0];
+                I[166] = bytes[1];
+                I[167] = bytes[2];
+                I[168] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(UBTHD_V02.Text));
+                I[169] = bytes[0];
+                I[170] = bytes[1];
+                I[171] = bytes[2];
+                I[172] = bytes[3];
 
-            I[173] = (byte)Convert.ToInt32(UBTHD_time.Text);
-            I[174] = (byte)((Convert.ToInt32(UBTHD_time.Text)) >> 8);
+                I[173] = (byte)Convert.ToInt32(UBTHD_time.Text);
+                I[174] = (byte)((Convert.ToInt32(UBTHD_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(UCTHD_V01.Text));
-            I[179] = bytes[0];
-            I[180] = bytes[1];
-            I[181] = bytes[2];
-            I[182] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(UCTHD_V02.Text));
-            I[183] = bytes[0];
-            I[184] = bytes[1];
-            I[185] = bytes[2];
-            I[186] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(UCTHD_V01.Text));
+                I[179] = bytes[0];
+                I[180] = bytes[1];
+                I[181] = bytes[2];
+                I[182] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(UCTHD_V02.Text));
+                I[183] = bytes[0];
+                I[184] = bytes[1];
+                I[185] = bytes[2];
+                I[186] = bytes[3];
 
-            I[187] = (byte)Convert.ToInt32(UCTHD_time.Text);
-            I[188] = (byte)((Convert.ToInt32(UCTHD_time.Text)) >> 8);
+                I[187] = (byte)Convert.ToInt32(UCTHD_time.Text);
+                I[188] = (byte)((Convert.ToInt32(UCTHD_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(IATHD_V01.Text));
-            I[193] = bytes[0];
-            I[194] = bytes[1];
-            I[195] = bytes[2];
-            I[196] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(IATHD_V02.Text));
-            I[197] = bytes[0];
-            I[198] = bytes[1];
-            I[199] = bytes[2];
-            I[200] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(IATHD_V01.Text));
+                I[193] = bytes[0];
+                I[194] = bytes[1];
+                I[195] = bytes[2];
+                I[196] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(IATHD_V02.Text));
+                I[197] = bytes[0];
+                I[198] = bytes[1];
+                I[199] = bytes[2];
+                I[200] = bytes[3];
 
-            I[201] = (byte)Convert.ToInt32(IATHD_time.Text);
-            I[202] = (byte)((Convert.ToInt32(IATHD_time.Text)) >> 8);
+                I[201] = (byte)Convert.ToInt32(IATHD_time.Text);
+                I[202] = (byte)((Convert.ToInt32(IATHD_time.Text)) >> 8);
 
-            bytes = System.BitConverter.GetBytes(float.Parse(IBTHD_V01.Text));
-            I[207] = bytes[0];
-            I[208] = bytes[1];
-            I[209] = bytes[2];
-            I[210] = bytes[3];
-            bytes = System.BitConverter.GetBytes(float.Parse(IBTHD_V02.Text));
-            I[211] = bytes[0];
-            I[212] = bytes[1];
-            I[213] = bytes[2];
-            I[214] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(IBTHD_V01.Text));
+                I[207] = bytes[0];
+                I[208] = bytes[1];
+                I[209] = bytes[2];
+                I[210] = bytes[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(IBTHD_V02.Text));
+                I[211] = bytes[0];
+                I[212] = bytes[1];
+                I[213] = bytes[2];
+                I[214] = bytes[3];
 
-            I[215] = (byte)Convert.ToInt32(IBTHD_time.Text);
-            I[216] = (byte)((Convert.ToInt32(IBTHD_time.Text)) >> 8);
+                I[215] = (byte)Convert.ToInt32(IBTHD_time.Text);
+                I[216] = (byte)((Convert.ToInt32(IBTHD_time.Text)) >> 8);
+
+                // The second frame's boxes are parsed here as well, so a box that cannot be read
+                // stops the set before the first frame is written.
+                foreach (TextBox box in new TextBox[] { ICTHD_V01, ICTHD_V02, EPIMD_V01, EPIMD_V02, EPEMD_V01, EPEMD_V02, EQLMD_V01, EQLMD_V02, EQCMD_V01, EQCMD_V02, FOver_V01, FOver_V02 })
+                    float.Parse(box.Text);
+                foreach (TextBox box in new TextBox[] { ICTHD_time, EPIMD_time, EPEMD_time, EQLMD_time, EQCMD_time, FOver_time })
+                    Convert.ToInt32(box.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
             m.GetCRC(I, ref C);                                          //调用CRC校验子函数
             I[I.Length - 2] = C[0];                                       //CRC校验和的低字节填入发送命令数组
@@ -972,9 +987,8 @@ namespace _645ClearE
             I[6] = 0xD6;                                                  //后续数据的字节数
 
             // ICTHD starts at I[7] with no enable bytes ahead of it, again at read index + 4 (b[3]
-            // in the second read). The first frame has already been written by now. If a box in
-            // this half fails to parse, the meter is left with the new first half and its old
-            // second half.
+            // in the second read). These boxes were parsed before the first frame was written, so
+            // they parse here too.
             bytes = System.BitConverter.GetBytes(float.Parse(ICTHD_V01.Text));
             I[7] = bytes[0];
             I[8] = bytes[1];

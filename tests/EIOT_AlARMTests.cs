@@ -40,6 +40,19 @@ namespace _645ClearE.Tests
         }
 
         [Fact]
+        public void ABoxOfTheSecondFrameThatDoesNotParseSendsNeitherFrame()
+        {
+            using (EIOT_AlARM form = new EIOT_AlARM())
+            {
+                form.Show();
+                Find<TextBox>(form, "FOver_time").Text = "";
+
+                Assert.Single(Click(form, "button77"));
+            }
+            Assert.Empty(Meter.Requests);
+        }
+
+        [Fact]
         public void ReadFillsTheFormFromBothBlocks()
         {
             byte[] memory = Meter.Memory;
