@@ -242,153 +242,158 @@ namespace _645ClearE {
             f[10] = 0x00;
 
             // Field n, in the same order as the flags, occupies f[11 + 4n] to f[14 + 4n]. Each box
-            // must hold text that float.Parse accepts in the current culture; otherwise it throws
-            // here and nothing is sent. Bytes are copied in BitConverter order, which is
+            // must hold text that float.Parse accepts in the current culture; otherwise its message
+            // is shown and nothing is sent. Bytes are copied in BitConverter order, which is
             // little-endian on x86/x64 Windows, so 220 becomes 00 00 5C 43. The read path rebuilds
             // the value in the same order.
-            byte[] h = System.BitConverter.GetBytes(float.Parse(this.UA_THR.Text));
-            f[11] = h[0];
-            f[12] = h[1];
-            f[13] = h[2];
-            f[14] = h[3];
+            try {
+                byte[] h = System.BitConverter.GetBytes(float.Parse(this.UA_THR.Text));
+                f[11] = h[0];
+                f[12] = h[1];
+                f[13] = h[2];
+                f[14] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.UB_THR.Text));
-            f[15] = h[0];
-            f[16] = h[1];
-            f[17] = h[2];
-            f[18] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.UB_THR.Text));
+                f[15] = h[0];
+                f[16] = h[1];
+                f[17] = h[2];
+                f[18] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.UC_THR.Text));
-            f[19] = h[0];
-            f[20] = h[1];
-            f[21] = h[2];
-            f[22] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.UC_THR.Text));
+                f[19] = h[0];
+                f[20] = h[1];
+                f[21] = h[2];
+                f[22] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.IA_THR.Text));
-            f[23] = h[0];
-            f[24] = h[1];
-            f[25] = h[2];
-            f[26] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.IA_THR.Text));
+                f[23] = h[0];
+                f[24] = h[1];
+                f[25] = h[2];
+                f[26] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.IB_THR.Text));
-            f[27] = h[0];
-            f[28] = h[1];
-            f[29] = h[2];
-            f[30] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.IB_THR.Text));
+                f[27] = h[0];
+                f[28] = h[1];
+                f[29] = h[2];
+                f[30] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.IC_THR.Text));
-            f[31] = h[0];
-            f[32] = h[1];
-            f[33] = h[2];
-            f[34] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.IC_THR.Text));
+                f[31] = h[0];
+                f[32] = h[1];
+                f[33] = h[2];
+                f[34] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.UAB_THR.Text));
-            f[35] = h[0];
-            f[36] = h[1];
-            f[37] = h[2];
-            f[38] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.UAB_THR.Text));
+                f[35] = h[0];
+                f[36] = h[1];
+                f[37] = h[2];
+                f[38] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.UBC_THR.Text));
-            f[39] = h[0];
-            f[40] = h[1];
-            f[41] = h[2];
-            f[42] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.UBC_THR.Text));
+                f[39] = h[0];
+                f[40] = h[1];
+                f[41] = h[2];
+                f[42] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.UCA_THR.Text));
-            f[43] = h[0];
-            f[44] = h[1];
-            f[45] = h[2];
-            f[46] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.UCA_THR.Text));
+                f[43] = h[0];
+                f[44] = h[1];
+                f[45] = h[2];
+                f[46] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.PA_THR.Text));
-            f[47] = h[0];
-            f[48] = h[1];
-            f[49] = h[2];
-            f[50] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.PA_THR.Text));
+                f[47] = h[0];
+                f[48] = h[1];
+                f[49] = h[2];
+                f[50] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.PB_THR.Text));
-            f[51] = h[0];
-            f[52] = h[1];
-            f[53] = h[2];
-            f[54] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.PB_THR.Text));
+                f[51] = h[0];
+                f[52] = h[1];
+                f[53] = h[2];
+                f[54] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.PC_THR.Text));
-            f[55] = h[0];
-            f[56] = h[1];
-            f[57] = h[2];
-            f[58] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.PC_THR.Text));
+                f[55] = h[0];
+                f[56] = h[1];
+                f[57] = h[2];
+                f[58] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.PT_THR.Text));
-            f[59] = h[0];
-            f[60] = h[1];
-            f[61] = h[2];
-            f[62] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.PT_THR.Text));
+                f[59] = h[0];
+                f[60] = h[1];
+                f[61] = h[2];
+                f[62] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.QA_THR.Text));
-            f[63] = h[0];
-            f[64] = h[1];
-            f[65] = h[2];
-            f[66] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.QA_THR.Text));
+                f[63] = h[0];
+                f[64] = h[1];
+                f[65] = h[2];
+                f[66] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.QB_THR.Text));
-            f[67] = h[0];
-            f[68] = h[1];
-            f[69] = h[2];
-            f[70] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.QB_THR.Text));
+                f[67] = h[0];
+                f[68] = h[1];
+                f[69] = h[2];
+                f[70] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.QC_THR.Text));
-            f[71] = h[0];
-            f[72] = h[1];
-            f[73] = h[2];
-            f[74] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.QC_THR.Text));
+                f[71] = h[0];
+                f[72] = h[1];
+                f[73] = h[2];
+                f[74] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.QT_THR.Text));
-            f[75] = h[0];
-            f[76] = h[1];
-            f[77] = h[2];
-            f[78] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.QT_THR.Text));
+                f[75] = h[0];
+                f[76] = h[1];
+                f[77] = h[2];
+                f[78] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.SA_THR.Text));
-            f[79] = h[0];
-            f[80] = h[1];
-            f[81] = h[2];
-            f[82] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.SA_THR.Text));
+                f[79] = h[0];
+                f[80] = h[1];
+                f[81] = h[2];
+                f[82] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.SB_THR.Text));
-            f[83] = h[0];
-            f[84] = h[1];
-            f[85] = h[2];
-            f[86] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.SB_THR.Text));
+                f[83] = h[0];
+                f[84] = h[1];
+                f[85] = h[2];
+                f[86] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.SC_THR.Text));
-            f[87] = h[0];
-            f[88] = h[1];
-            f[89] = h[2];
-            f[90] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.SC_THR.Text));
+                f[87] = h[0];
+                f[88] = h[1];
+                f[89] = h[2];
+                f[90] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.ST_THR.Text));
-            f[91] = h[0];
-            f[92] = h[1];
-            f[93] = h[2];
-            f[94] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.ST_THR.Text));
+                f[91] = h[0];
+                f[92] = h[1];
+                f[93] = h[2];
+                f[94] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.UX_THR.Text));
-            f[95] = h[0];
-            f[96] = h[1];
-            f[97] = h[2];
-            f[98] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.UX_THR.Text));
+                f[95] = h[0];
+                f[96] = h[1];
+                f[97] = h[2];
+                f[98] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.UXX_THR.Text));
-            f[99] = h[0];
-            f[100] = h[1];
-            f[101] = h[2];
-            f[102] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.UXX_THR.Text));
+                f[99] = h[0];
+                f[100] = h[1];
+                f[101] = h[2];
+                f[102] = h[3];
 
-            h = System.BitConverter.GetBytes(float.Parse(this.IX_THR.Text));
-            f[103] = h[0];
-            f[104] = h[1];
-            f[105] = h[2];
-            f[106] = h[3];
+                h = System.BitConverter.GetBytes(float.Parse(this.IX_THR.Text));
+                f[103] = h[0];
+                f[104] = h[1];
+                f[105] = h[2];
+                f[106] = h[3];
+            } catch (System.Exception ai) {
+                System.Windows.Forms.MessageBox.Show(ai.Message);
+                return;
+            }
 
             // Comparison and logic bytes alternate per field from f[107]. Field n puts its
             // comparison at f[107 + 2n] and its logic at f[108 + 2n], so IX (n = 23) lands on
@@ -554,148 +559,148 @@ namespace _645ClearE {
                 d = System.BitConverter.ToSingle(b, 0);
                 this.UA_THR.Text = d.ToString();
                 // The comparison and logic for field n come from g[103 + 2n] and g[104 + 2n]. A
-                // value beyond the combo box's items (0–5 for comparisons, 0–1 for logic) makes
-                // SelectedIndex throw, leaving the fields before it already updated.
-                this.UA_S_L.SelectedIndex = g[103];
-                this.UA_C_L.SelectedIndex = g[104];
+                // value beyond the combo box's items (0–5 for comparisons, 0–1 for logic), such as
+                // the 0xFF an empty box is written as, leaves the box empty.
+                this.UA_S_L.SelectedIndex = g[103] < this.UA_S_L.Items.Count ? g[103] : -1;
+                this.UA_C_L.SelectedIndex = g[104] < this.UA_C_L.Items.Count ? g[104] : -1;
 
                 b[0] = g[11]; b[1] = g[12]; b[2] = g[13]; b[3] = g[14];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.UB_THR.Text = d.ToString();
-                this.UB_S_L.SelectedIndex = g[105];
-                this.UB_C_L.SelectedIndex = g[106];
+                this.UB_S_L.SelectedIndex = g[105] < this.UB_S_L.Items.Count ? g[105] : -1;
+                this.UB_C_L.SelectedIndex = g[106] < this.UB_C_L.Items.Count ? g[106] : -1;
 
                 b[0] = g[15]; b[1] = g[16]; b[2] = g[17]; b[3] = g[18];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.UC_THR.Text = d.ToString();
-                this.UC_S_L.SelectedIndex = g[107];
-                this.UC_C_L.SelectedIndex = g[108];
+                this.UC_S_L.SelectedIndex = g[107] < this.UC_S_L.Items.Count ? g[107] : -1;
+                this.UC_C_L.SelectedIndex = g[108] < this.UC_C_L.Items.Count ? g[108] : -1;
 
                 b[0] = g[19]; b[1] = g[20]; b[2] = g[21]; b[3] = g[22];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.IA_THR.Text = d.ToString();
-                this.IA_S_L.SelectedIndex = g[109];
-                this.IA_C_L.SelectedIndex = g[110];
+                this.IA_S_L.SelectedIndex = g[109] < this.IA_S_L.Items.Count ? g[109] : -1;
+                this.IA_C_L.SelectedIndex = g[110] < this.IA_C_L.Items.Count ? g[110] : -1;
 
                 b[0] = g[23]; b[1] = g[24]; b[2] = g[25]; b[3] = g[26];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.IB_THR.Text = d.ToString();
-                this.IB_S_L.SelectedIndex = g[111];
-                this.IB_C_L.SelectedIndex = g[112];
+                this.IB_S_L.SelectedIndex = g[111] < this.IB_S_L.Items.Count ? g[111] : -1;
+                this.IB_C_L.SelectedIndex = g[112] < this.IB_C_L.Items.Count ? g[112] : -1;
 
                 b[0] = g[27]; b[1] = g[28]; b[2] = g[29]; b[3] = g[30];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.IC_THR.Text = d.ToString();
-                this.IC_S_L.SelectedIndex = g[113];
-                this.IC_C_L.SelectedIndex = g[114];
+                this.IC_S_L.SelectedIndex = g[113] < this.IC_S_L.Items.Count ? g[113] : -1;
+                this.IC_C_L.SelectedIndex = g[114] < this.IC_C_L.Items.Count ? g[114] : -1;
 
                 b[0] = g[31]; b[1] = g[32]; b[2] = g[33]; b[3] = g[34];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.UAB_THR.Text = d.ToString();
-                this.UAB_S_L.SelectedIndex = g[115];
-                this.UAB_C_L.SelectedIndex = g[116];
+                this.UAB_S_L.SelectedIndex = g[115] < this.UAB_S_L.Items.Count ? g[115] : -1;
+                this.UAB_C_L.SelectedIndex = g[116] < this.UAB_C_L.Items.Count ? g[116] : -1;
 
                 b[0] = g[35]; b[1] = g[36]; b[2] = g[37]; b[3] = g[38];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.UBC_THR.Text = d.ToString();
-                this.UBC_S_L.SelectedIndex = g[117];
-                this.UBC_C_L.SelectedIndex = g[118];
+                this.UBC_S_L.SelectedIndex = g[117] < this.UBC_S_L.Items.Count ? g[117] : -1;
+                this.UBC_C_L.SelectedIndex = g[118] < this.UBC_C_L.Items.Count ? g[118] : -1;
 
                 b[0] = g[39]; b[1] = g[40]; b[2] = g[41]; b[3] = g[42];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.UCA_THR.Text = d.ToString();
-                this.UCA_S_L.SelectedIndex = g[119];
-                this.UCA_C_L.SelectedIndex = g[120];
+                this.UCA_S_L.SelectedIndex = g[119] < this.UCA_S_L.Items.Count ? g[119] : -1;
+                this.UCA_C_L.SelectedIndex = g[120] < this.UCA_C_L.Items.Count ? g[120] : -1;
                 
                 b[0] = g[43]; b[1] = g[44]; b[2] = g[45]; b[3] = g[46];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.PA_THR.Text = d.ToString();
-                this.PA_S_L.SelectedIndex = g[121];
-                this.PA_C_L.SelectedIndex = g[122];
+                this.PA_S_L.SelectedIndex = g[121] < this.PA_S_L.Items.Count ? g[121] : -1;
+                this.PA_C_L.SelectedIndex = g[122] < this.PA_C_L.Items.Count ? g[122] : -1;
 
                 b[0] = g[47]; b[1] = g[48]; b[2] = g[49]; b[3] = g[50];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.PB_THR.Text = d.ToString();
-                this.PB_S_L.SelectedIndex = g[123];
-                this.PB_C_L.SelectedIndex = g[124];
+                this.PB_S_L.SelectedIndex = g[123] < this.PB_S_L.Items.Count ? g[123] : -1;
+                this.PB_C_L.SelectedIndex = g[124] < this.PB_C_L.Items.Count ? g[124] : -1;
 
                 b[0] = g[51]; b[1] = g[52]; b[2] = g[53]; b[3] = g[54];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.PC_THR.Text = d.ToString();
-                this.PC_S_L.SelectedIndex = g[125];
-                this.PC_C_L.SelectedIndex = g[126];
+                this.PC_S_L.SelectedIndex = g[125] < this.PC_S_L.Items.Count ? g[125] : -1;
+                this.PC_C_L.SelectedIndex = g[126] < this.PC_C_L.Items.Count ? g[126] : -1;
 
                 b[0] = g[55]; b[1] = g[56]; b[2] = g[57]; b[3] = g[58];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.PT_THR.Text = d.ToString();
-                this.PT_S_L.SelectedIndex = g[127];
-                this.PT_C_L.SelectedIndex = g[128];
+                this.PT_S_L.SelectedIndex = g[127] < this.PT_S_L.Items.Count ? g[127] : -1;
+                this.PT_C_L.SelectedIndex = g[128] < this.PT_C_L.Items.Count ? g[128] : -1;
 
                 b[0] = g[59]; b[1] = g[60]; b[2] = g[61]; b[3] = g[62];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.QA_THR.Text = d.ToString();
-                this.QA_S_L.SelectedIndex = g[129];
-                this.QA_C_L.SelectedIndex = g[130];
+                this.QA_S_L.SelectedIndex = g[129] < this.QA_S_L.Items.Count ? g[129] : -1;
+                this.QA_C_L.SelectedIndex = g[130] < this.QA_C_L.Items.Count ? g[130] : -1;
 
                 b[0] = g[63]; b[1] = g[64]; b[2] = g[65]; b[3] = g[66];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.QB_THR.Text = d.ToString();
-                this.QB_S_L.SelectedIndex = g[131];
-                this.QB_C_L.SelectedIndex = g[132];
+                this.QB_S_L.SelectedIndex = g[131] < this.QB_S_L.Items.Count ? g[131] : -1;
+                this.QB_C_L.SelectedIndex = g[132] < this.QB_C_L.Items.Count ? g[132] : -1;
 
                 b[0] = g[67]; b[1] = g[68]; b[2] = g[69]; b[3] = g[70];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.QC_THR.Text = d.ToString();
-                this.QC_S_L.SelectedIndex = g[133];
-                this.QC_C_L.SelectedIndex = g[134];
+                this.QC_S_L.SelectedIndex = g[133] < this.QC_S_L.Items.Count ? g[133] : -1;
+                this.QC_C_L.SelectedIndex = g[134] < this.QC_C_L.Items.Count ? g[134] : -1;
 
                 b[0] = g[71]; b[1] = g[72]; b[2] = g[73]; b[3] = g[74];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.QT_THR.Text = d.ToString();
-                this.QT_S_L.SelectedIndex = g[135];
-                this.QT_C_L.SelectedIndex = g[136];
+                this.QT_S_L.SelectedIndex = g[135] < this.QT_S_L.Items.Count ? g[135] : -1;
+                this.QT_C_L.SelectedIndex = g[136] < this.QT_C_L.Items.Count ? g[136] : -1;
 
                 b[0] = g[75]; b[1] = g[76]; b[2] = g[77]; b[3] = g[78];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.SA_THR.Text = d.ToString();
-                this.SA_S_L.SelectedIndex = g[137];
-                this.SA_C_L.SelectedIndex = g[138];
+                this.SA_S_L.SelectedIndex = g[137] < this.SA_S_L.Items.Count ? g[137] : -1;
+                this.SA_C_L.SelectedIndex = g[138] < this.SA_C_L.Items.Count ? g[138] : -1;
 
                 b[0] = g[79]; b[1] = g[80]; b[2] = g[81]; b[3] = g[82];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.SB_THR.Text = d.ToString();
-                this.SB_S_L.SelectedIndex = g[139];
-                this.SB_C_L.SelectedIndex = g[140];
+                this.SB_S_L.SelectedIndex = g[139] < this.SB_S_L.Items.Count ? g[139] : -1;
+                this.SB_C_L.SelectedIndex = g[140] < this.SB_C_L.Items.Count ? g[140] : -1;
 
                 b[0] = g[83]; b[1] = g[84]; b[2] = g[85]; b[3] = g[86];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.SC_THR.Text = d.ToString();
-                this.SC_S_L.SelectedIndex = g[141];
-                this.SC_C_L.SelectedIndex = g[142];
+                this.SC_S_L.SelectedIndex = g[141] < this.SC_S_L.Items.Count ? g[141] : -1;
+                this.SC_C_L.SelectedIndex = g[142] < this.SC_C_L.Items.Count ? g[142] : -1;
 
                 b[0] = g[87]; b[1] = g[88]; b[2] = g[89]; b[3] = g[90];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.ST_THR.Text = d.ToString();
-                this.ST_S_L.SelectedIndex = g[143];
-                this.ST_C_L.SelectedIndex = g[144];
+                this.ST_S_L.SelectedIndex = g[143] < this.ST_S_L.Items.Count ? g[143] : -1;
+                this.ST_C_L.SelectedIndex = g[144] < this.ST_C_L.Items.Count ? g[144] : -1;
 
                 b[0] = g[91]; b[1] = g[92]; b[2] = g[93]; b[3] = g[94];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.UX_THR.Text = d.ToString();
-                this.UX_S_L.SelectedIndex = g[145];
-                this.UX_C_L.SelectedIndex = g[146];
+                this.UX_S_L.SelectedIndex = g[145] < this.UX_S_L.Items.Count ? g[145] : -1;
+                this.UX_C_L.SelectedIndex = g[146] < this.UX_C_L.Items.Count ? g[146] : -1;
 
                 b[0] = g[95]; b[1] = g[96]; b[2] = g[97]; b[3] = g[98];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.UXX_THR.Text = d.ToString();
-                this.UXX_S_L.SelectedIndex = g[147];
-                this.UXX_C_L.SelectedIndex = g[148];
+                this.UXX_S_L.SelectedIndex = g[147] < this.UXX_S_L.Items.Count ? g[147] : -1;
+                this.UXX_C_L.SelectedIndex = g[148] < this.UXX_C_L.Items.Count ? g[148] : -1;
 
                 b[0] = g[99]; b[1] = g[100]; b[2] = g[101]; b[3] = g[102];
                 d = System.BitConverter.ToSingle(b, 0);
                 this.IX_THR.Text = d.ToString();
-                this.IX_S_L.SelectedIndex = g[149];
-                this.IX_C_L.SelectedIndex = g[150];
+                this.IX_S_L.SelectedIndex = g[149] < this.IX_S_L.Items.Count ? g[149] : -1;
+                this.IX_C_L.SelectedIndex = g[150] < this.IX_C_L.Items.Count ? g[150] : -1;
 
                 System.Windows.Forms.MessageBox.Show("读取成功！");
             } else {
@@ -1210,8 +1215,8 @@ namespace _645ClearE {
             // 
             this.UAB_C_L.FormattingEnabled = true;
             this.UAB_C_L.Items.AddRange(new object[] {
-            "|",
-            "&"});
+            "&",
+            "|"});
             this.UAB_C_L.Location = new System.Drawing.Point(417, 166);
             this.UAB_C_L.Name = "UAB_C_L";
             this.UAB_C_L.Size = new System.Drawing.Size(46, 20);
@@ -1222,8 +1227,8 @@ namespace _645ClearE {
             // 
             this.IC_C_L.FormattingEnabled = true;
             this.IC_C_L.Items.AddRange(new object[] {
-            "|",
-            "&"});
+            "&",
+            "|"});
             this.IC_C_L.Location = new System.Drawing.Point(417, 145);
             this.IC_C_L.Name = "IC_C_L";
             this.IC_C_L.Size = new System.Drawing.Size(46, 20);
@@ -1234,8 +1239,8 @@ namespace _645ClearE {
             // 
             this.IB_C_L.FormattingEnabled = true;
             this.IB_C_L.Items.AddRange(new object[] {
-            "|",
-            "&"});
+            "&",
+            "|"});
             this.IB_C_L.Location = new System.Drawing.Point(417, 123);
             this.IB_C_L.Name = "IB_C_L";
             this.IB_C_L.Size = new System.Drawing.Size(46, 20);
@@ -1246,8 +1251,8 @@ namespace _645ClearE {
             // 
             this.IA_C_L.FormattingEnabled = true;
             this.IA_C_L.Items.AddRange(new object[] {
-            "|",
-            "&"});
+            "&",
+            "|"});
             this.IA_C_L.Location = new System.Drawing.Point(417, 101);
             this.IA_C_L.Name = "IA_C_L";
             this.IA_C_L.Size = new System.Drawing.Size(46, 20);
@@ -1258,8 +1263,8 @@ namespace _645ClearE {
             // 
             this.UC_C_L.FormattingEnabled = true;
             this.UC_C_L.Items.AddRange(new object[] {
-            "|",
-            "&"});
+            "&",
+            "|"});
             this.UC_C_L.Location = new System.Drawing.Point(417, 79);
             this.UC_C_L.Name = "UC_C_L";
             this.UC_C_L.Size = new System.Drawing.Size(46, 20);
@@ -1270,8 +1275,8 @@ namespace _645ClearE {
             // 
             this.UB_C_L.FormattingEnabled = true;
             this.UB_C_L.Items.AddRange(new object[] {
-            "|",
-            "&"});
+            "&",
+            "|"});
             this.UB_C_L.Location = new System.Drawing.Point(417, 57);
             this.UB_C_L.Name = "UB_C_L";
             this.UB_C_L.Size = new System.Drawing.Size(46, 20);
@@ -1282,8 +1287,8 @@ namespace _645ClearE {
             // 
             this.UA_C_L.FormattingEnabled = true;
             this.UA_C_L.Items.AddRange(new object[] {
-            "|",
-            "&"});
+            "&",
+            "|"});
             this.UA_C_L.Location = new System.Drawing.Point(417, 35);
             this.UA_C_L.Name = "UA_C_L";
             this.UA_C_L.Size = new System.Drawing.Size(46, 20);

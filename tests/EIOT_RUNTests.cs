@@ -34,8 +34,9 @@ namespace _645ClearE.Tests
             Assert.Equal(new byte[] { 0x01, 0x01, 0x80, 0x00 }, new[] { memory[at], memory[at + 1], memory[at + 2], memory[at + 3] });
             Assert.Equal(220.5f, Float(memory, Block, 4));
             Assert.Equal(5f, Float(memory, Block, 4 + 23 * 4));
-            // UA: "<" and the form's "|", first in UA's list; IX: the form's ">" and "&".
-            Assert.Equal(new byte[] { 0, 0, 2, 0 }, new[] { memory[at + 100], memory[at + 101], memory[at + 146], memory[at + 147] });
+            // UA: "<" and the form's "|"; IX: the form's ">" and "&". "&" is 0 and "|" is 1 in
+            // every row.
+            Assert.Equal(new byte[] { 0, 1, 2, 0 }, new[] { memory[at + 100], memory[at + 101], memory[at + 146], memory[at + 147] });
         }
 
         [Fact]
@@ -47,6 +48,7 @@ namespace _645ClearE.Tests
             PutFloat(memory, Block, 4 + 9 * 4, 3.75f);
             memory[at + 100 + 9 * 2] = 5;
             memory[at + 101 + 9 * 2] = 1;
+            memory[at + 101] = 0xFF;
 
             using (EIOT_RUN form = new EIOT_RUN())
             {
@@ -61,7 +63,21 @@ namespace _645ClearE.Tests
                 Assert.Equal("==", Find<ComboBox>(form, "PA_S_L").Text);
                 Assert.Equal("|", Find<ComboBox>(form, "PA_C_L").Text);
                 Assert.Equal("0", Find<TextBox>(form, "UA_THR").Text);
+                Assert.Equal(-1, Find<ComboBox>(form, "UA_C_L").SelectedIndex);
             }
+        }
+
+        [Fact]
+        public void AThresholdThatDoesNotParseSendsNothing()
+        {
+            using (EIOT_RUN form = new EIOT_RUN())
+            {
+                form.Show();
+                Find<TextBox>(form, "UA_THR").Text = "";
+
+                Assert.Single(Click(form, "button79"));
+            }
+            Assert.Empty(Meter.Requests);
         }
 
         [Fact]
