@@ -99,9 +99,20 @@ namespace _645ClearE
             byTrans1[6] = 0x02;
             // The value goes out low byte first in bytes 7-8, the order button2_Click decodes. For
             // example, 300 = 0x012C gives byte 7 = 0x2C and byte 8 = 0x01. Convert.ToInt32 throws
-            // on an empty or non-numeric field before this frame is sent.
-            byTrans1[8] = (byte)(Convert.ToInt32(上传间隔.Text) >> 8);
-            byTrans1[7] = (byte)(Convert.ToInt32(上传间隔.Text) & 0x00ff);
+            // on an empty or non-numeric field. The later steps' fields are parsed here too, so
+            // such a field is shown before the first frame is sent.
+            try
+            {
+                byTrans1[8] = (byte)(Convert.ToInt32(上传间隔.Text) >> 8);
+                byTrans1[7] = (byte)(Convert.ToInt32(上传间隔.Text) & 0x00ff);
+                foreach (TextBox box in new TextBox[] { IP1text, IP2text, IP3text, IP4text, 端口号, 端口数 })
+                    Convert.ToInt32(box.Text);
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Message);
+                return;
+            }
             m.GetCRC(byTrans1, ref bResult1);
             byTrans1[byTrans1.Length - 2] = bResult1[0];
             byTrans1[byTrans1.Length - 1] = bResult1[1];
@@ -331,8 +342,16 @@ namespace _645ClearE
             byTrans1[4] = 0x00;
             byTrans1[5] = 0x01;
             byTrans1[6] = 0x02;
-            byTrans1[8] = (byte)(Convert.ToInt32(端口号3.Text) >> 8);
-            byTrans1[7] = (byte)(Convert.ToInt32(端口号3.Text) & 0x00ff);
+            try
+            {
+                byTrans1[8] = (byte)(Convert.ToInt32(端口号3.Text) >> 8);
+                byTrans1[7] = (byte)(Convert.ToInt32(端口号3.Text) & 0x00ff);
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Message);
+                return;
+            }
             m.GetCRC(byTrans1, ref bResult1);
             byTrans1[byTrans1.Length - 2] = bResult1[0];
             byTrans1[byTrans1.Length - 1] = bResult1[1];
@@ -553,8 +572,9 @@ namespace _645ClearE
                 // count.
                 端口数.Text = Convert.ToString(byResponse3[3]);
                 // Data byte 4 of the three registers, the slot the set path fills with the mode
-                // index.
-                地域.SelectedIndex = byResponse3[7];
+                // index. Any other value than 0 or 1, such as the 0xFF sent with no mode selected,
+                // leaves no mode selected.
+                地域.SelectedIndex = byResponse3[7] < 地域.Items.Count ? byResponse3[7] : -1;
                 MessageBox.Show("read success");
             }
             else

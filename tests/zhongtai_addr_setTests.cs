@@ -74,6 +74,32 @@ namespace _645ClearE.Tests
         }
 
         [Fact]
+        public void AStoredModeOutsideTheListSelectsNone()
+        {
+            Meter.Memory[0x6013 * 2 + 4] = 0xFF;
+
+            using (zhongtai_addr_set form = UploadSettings())
+            {
+                Assert.Equal(new[] { "read success" }, Click(form, "button2"));
+                Assert.Equal(-1, Find<ComboBox>(form, "地域").SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void AFieldThatDoesNotParseSendsNothing()
+        {
+            using (zhongtai_addr_set form = UploadSettings())
+            {
+                Find<TextBox>(form, "IP3text").Text = "";
+                Find<TextBox>(form, "端口号3").Text = "";
+
+                Assert.Single(Click(form, "button1"));
+                Assert.Single(Click(form, "button3"));
+            }
+            Assert.Empty(Meter.Requests);
+        }
+
+        [Fact]
         public void SetWritesTheRegistrationSettings()
         {
             using (zhongtai_addr_set form = new zhongtai_addr_set())
