@@ -924,9 +924,11 @@ namespace _645ClearE
 
                 // The second frame's boxes are parsed here as well, so a box that cannot be read
                 // stops the set before the first frame is written.
-                foreach (TextBox box in new TextBox[] { ICTHD_V01, ICTHD_V02, EPIMD_V01, EPIMD_V02, EPEMD_V01, EPEMD_V02, EQLMD_V01, EQLMD_V02, EQCMD_V01, EQCMD_V02, FOver_V01, FOver_V02 })
+                foreach (TextBox box in new TextBox[] { ICTHD_V01, ICTHD_V02, EPIMD_V01, EPIMD_V02,
+                    EPEMD_V01, EPEMD_V02, EQLMD_V01, EQLMD_V02, EQCMD_V01, EQCMD_V02, FOver_V01, FOver_V02 })
                     float.Parse(box.Text);
-                foreach (TextBox box in new TextBox[] { ICTHD_time, EPIMD_time, EPEMD_time, EQLMD_time, EQCMD_time, FOver_time })
+                foreach (TextBox box in new TextBox[] { ICTHD_time, EPIMD_time, EPEMD_time, EQLMD_time,
+                    EQCMD_time, FOver_time })
                     Convert.ToInt32(box.Text);
             }
             catch (Exception ex)
