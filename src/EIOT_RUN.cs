@@ -171,8 +171,7 @@ namespace _645ClearE {
         /// </summary>
         private void button79_Click(object sender, System.EventArgs e) {
             Parameters.MessageType = 31;
-            byte[] b = new byte[2];
-            byte d = 0;
+            byte[] C = new byte[2];
             // This check runs before the port is touched, so a failed check leaves both buffers
             // alone.
             if (!CheckAddr())
@@ -185,287 +184,287 @@ namespace _645ClearE {
             // 157 is 7 header bytes plus 148 data bytes plus 2 CRC bytes. The 8-byte reply buffer
             // matches the fixed size of a function 0x10 response: address, function, start
             // register, register count and CRC.
-            byte[] f = new byte[157];
-            byte[] g = new byte[8];
+            byte[] I = new byte[157];
+            byte[] b = new byte[8];
 
             // Convert.ToByte throws if the address does not fit in one byte, and that happens
             // before anything is sent.
-            f[0] = System.Convert.ToByte(Parameters.Address);
-            f[1] = 0x10;
+            I[0] = System.Convert.ToByte(Parameters.Address);
+            I[1] = 0x10;
             // The start register is 0x7A00 and the count is 0x004A, which is 74 registers. The
             // byte count 0x94 is 148, which is 74 × 2. Changing the number of fields means
             // changing all three together with the array size.
-            f[2] = 0x7A;
-            f[3] = 0x00;
-            f[4] = 0x00;
-            f[5] = 0x4A;
-            f[6] = 0x94;
+            I[2] = 0x7A;
+            I[3] = 0x00;
+            I[4] = 0x00;
+            I[5] = 0x4A;
+            I[6] = 0x94;
 
-            // Enable flags are packed lowest bit first, in field order, across f[7..9]. UA is bit
-            // 0 of f[7], UCA is bit 0 of f[8], QT is bit 0 of f[9] and IX is bit 7 of f[9]. For
-            // example, checking UA, IB and UCA gives f[7] = 0x11 and f[8] = 0x01. The array starts
+            // Enable flags are packed lowest bit first, in field order, across I[7..9]. UA is bit
+            // 0 of I[7], UCA is bit 0 of I[8], QT is bit 0 of I[9] and IX is bit 7 of I[9]. For
+            // example, checking UA, IB and UCA gives I[7] = 0x11 and I[8] = 0x01. The array starts
             // zeroed, so unchecked boxes leave their bits clear.
-            if (this.UA_FLAG.Checked) f[7] |= 0x01;
-            if (this.UB_FLAG.Checked) f[7] |= 0x02;
-            if (this.UC_FLAG.Checked) f[7] |= 0x04;
+            if (this.UA_FLAG.Checked) I[7] |= 0x01;
+            if (this.UB_FLAG.Checked) I[7] |= 0x02;
+            if (this.UC_FLAG.Checked) I[7] |= 0x04;
 
-            if (this.IA_FLAG.Checked) f[7] |= 0x08;
-            if (this.IB_FLAG.Checked) f[7] |= 0x10;
-            if (this.IC_FLAG.Checked) f[7] |= 0x20;
+            if (this.IA_FLAG.Checked) I[7] |= 0x08;
+            if (this.IB_FLAG.Checked) I[7] |= 0x10;
+            if (this.IC_FLAG.Checked) I[7] |= 0x20;
 
-            if (this.UAB_FLAG.Checked) f[7] |= 0x40;
-            if (this.UBC_FLAG.Checked) f[7] |= 0x80;
-            if (this.UCA_FLAG.Checked) f[8] |= 0x01;
+            if (this.UAB_FLAG.Checked) I[7] |= 0x40;
+            if (this.UBC_FLAG.Checked) I[7] |= 0x80;
+            if (this.UCA_FLAG.Checked) I[8] |= 0x01;
 
-            if (this.PA_FLAG.Checked) f[8] |= 0x02;
-            if (this.PB_FLAG.Checked) f[8] |= 0x04;
-            if (this.PC_FLAG.Checked) f[8] |= 0x08;
+            if (this.PA_FLAG.Checked) I[8] |= 0x02;
+            if (this.PB_FLAG.Checked) I[8] |= 0x04;
+            if (this.PC_FLAG.Checked) I[8] |= 0x08;
 
-            if (this.PT_FLAG.Checked) f[8] |= 0x10;
-            if (this.QA_FLAG.Checked) f[8] |= 0x20;
-            if (this.QB_FLAG.Checked) f[8] |= 0x40;
+            if (this.PT_FLAG.Checked) I[8] |= 0x10;
+            if (this.QA_FLAG.Checked) I[8] |= 0x20;
+            if (this.QB_FLAG.Checked) I[8] |= 0x40;
 
-            if (this.QC_FLAG.Checked) f[8] |= 0x80;
-            if (this.QT_FLAG.Checked) f[9] |= 0x01;
-            if (this.SA_FLAG.Checked) f[9] |= 0x02;
+            if (this.QC_FLAG.Checked) I[8] |= 0x80;
+            if (this.QT_FLAG.Checked) I[9] |= 0x01;
+            if (this.SA_FLAG.Checked) I[9] |= 0x02;
 
-            if (this.SB_FLAG.Checked) f[9] |= 0x04;
-            if (this.SC_FLAG.Checked) f[9] |= 0x08;
-            if (this.ST_FLAG.Checked) f[9] |= 0x10;
+            if (this.SB_FLAG.Checked) I[9] |= 0x04;
+            if (this.SC_FLAG.Checked) I[9] |= 0x08;
+            if (this.ST_FLAG.Checked) I[9] |= 0x10;
 
-            if (this.UX_FLAG.Checked) f[9] |= 0x20;
-            if (this.UXX_FLAG.Checked) f[9] |= 0x40;
-            if (this.IX_FLAG.Checked) f[9] |= 0x80;
+            if (this.UX_FLAG.Checked) I[9] |= 0x20;
+            if (this.UXX_FLAG.Checked) I[9] |= 0x40;
+            if (this.IX_FLAG.Checked) I[9] |= 0x80;
 
             // Pads the flag area to four bytes so the thresholds begin on a register boundary at
-            // f[11].
-            f[10] = 0x00;
+            // I[11].
+            I[10] = 0x00;
 
-            // Field n, in the same order as the flags, occupies f[11 + 4n] to f[14 + 4n]. Each box
+            // Field n, in the same order as the flags, occupies I[11 + 4n] to I[14 + 4n]. Each box
             // must hold text that float.Parse accepts in the current culture; otherwise its message
             // is shown and nothing is sent. Bytes are copied in BitConverter order, which is
             // little-endian on x86/x64 Windows, so 220 becomes 00 00 5C 43. The read path rebuilds
             // the value in the same order.
             try {
-                byte[] h = System.BitConverter.GetBytes(float.Parse(this.UA_THR.Text));
-                f[11] = h[0];
-                f[12] = h[1];
-                f[13] = h[2];
-                f[14] = h[3];
+                byte[] bytes = System.BitConverter.GetBytes(float.Parse(this.UA_THR.Text));
+                I[11] = bytes[0];
+                I[12] = bytes[1];
+                I[13] = bytes[2];
+                I[14] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.UB_THR.Text));
-                f[15] = h[0];
-                f[16] = h[1];
-                f[17] = h[2];
-                f[18] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.UB_THR.Text));
+                I[15] = bytes[0];
+                I[16] = bytes[1];
+                I[17] = bytes[2];
+                I[18] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.UC_THR.Text));
-                f[19] = h[0];
-                f[20] = h[1];
-                f[21] = h[2];
-                f[22] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.UC_THR.Text));
+                I[19] = bytes[0];
+                I[20] = bytes[1];
+                I[21] = bytes[2];
+                I[22] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.IA_THR.Text));
-                f[23] = h[0];
-                f[24] = h[1];
-                f[25] = h[2];
-                f[26] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.IA_THR.Text));
+                I[23] = bytes[0];
+                I[24] = bytes[1];
+                I[25] = bytes[2];
+                I[26] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.IB_THR.Text));
-                f[27] = h[0];
-                f[28] = h[1];
-                f[29] = h[2];
-                f[30] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.IB_THR.Text));
+                I[27] = bytes[0];
+                I[28] = bytes[1];
+                I[29] = bytes[2];
+                I[30] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.IC_THR.Text));
-                f[31] = h[0];
-                f[32] = h[1];
-                f[33] = h[2];
-                f[34] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.IC_THR.Text));
+                I[31] = bytes[0];
+                I[32] = bytes[1];
+                I[33] = bytes[2];
+                I[34] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.UAB_THR.Text));
-                f[35] = h[0];
-                f[36] = h[1];
-                f[37] = h[2];
-                f[38] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.UAB_THR.Text));
+                I[35] = bytes[0];
+                I[36] = bytes[1];
+                I[37] = bytes[2];
+                I[38] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.UBC_THR.Text));
-                f[39] = h[0];
-                f[40] = h[1];
-                f[41] = h[2];
-                f[42] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.UBC_THR.Text));
+                I[39] = bytes[0];
+                I[40] = bytes[1];
+                I[41] = bytes[2];
+                I[42] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.UCA_THR.Text));
-                f[43] = h[0];
-                f[44] = h[1];
-                f[45] = h[2];
-                f[46] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.UCA_THR.Text));
+                I[43] = bytes[0];
+                I[44] = bytes[1];
+                I[45] = bytes[2];
+                I[46] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.PA_THR.Text));
-                f[47] = h[0];
-                f[48] = h[1];
-                f[49] = h[2];
-                f[50] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.PA_THR.Text));
+                I[47] = bytes[0];
+                I[48] = bytes[1];
+                I[49] = bytes[2];
+                I[50] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.PB_THR.Text));
-                f[51] = h[0];
-                f[52] = h[1];
-                f[53] = h[2];
-                f[54] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.PB_THR.Text));
+                I[51] = bytes[0];
+                I[52] = bytes[1];
+                I[53] = bytes[2];
+                I[54] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.PC_THR.Text));
-                f[55] = h[0];
-                f[56] = h[1];
-                f[57] = h[2];
-                f[58] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.PC_THR.Text));
+                I[55] = bytes[0];
+                I[56] = bytes[1];
+                I[57] = bytes[2];
+                I[58] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.PT_THR.Text));
-                f[59] = h[0];
-                f[60] = h[1];
-                f[61] = h[2];
-                f[62] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.PT_THR.Text));
+                I[59] = bytes[0];
+                I[60] = bytes[1];
+                I[61] = bytes[2];
+                I[62] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.QA_THR.Text));
-                f[63] = h[0];
-                f[64] = h[1];
-                f[65] = h[2];
-                f[66] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.QA_THR.Text));
+                I[63] = bytes[0];
+                I[64] = bytes[1];
+                I[65] = bytes[2];
+                I[66] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.QB_THR.Text));
-                f[67] = h[0];
-                f[68] = h[1];
-                f[69] = h[2];
-                f[70] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.QB_THR.Text));
+                I[67] = bytes[0];
+                I[68] = bytes[1];
+                I[69] = bytes[2];
+                I[70] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.QC_THR.Text));
-                f[71] = h[0];
-                f[72] = h[1];
-                f[73] = h[2];
-                f[74] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.QC_THR.Text));
+                I[71] = bytes[0];
+                I[72] = bytes[1];
+                I[73] = bytes[2];
+                I[74] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.QT_THR.Text));
-                f[75] = h[0];
-                f[76] = h[1];
-                f[77] = h[2];
-                f[78] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.QT_THR.Text));
+                I[75] = bytes[0];
+                I[76] = bytes[1];
+                I[77] = bytes[2];
+                I[78] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.SA_THR.Text));
-                f[79] = h[0];
-                f[80] = h[1];
-                f[81] = h[2];
-                f[82] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.SA_THR.Text));
+                I[79] = bytes[0];
+                I[80] = bytes[1];
+                I[81] = bytes[2];
+                I[82] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.SB_THR.Text));
-                f[83] = h[0];
-                f[84] = h[1];
-                f[85] = h[2];
-                f[86] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.SB_THR.Text));
+                I[83] = bytes[0];
+                I[84] = bytes[1];
+                I[85] = bytes[2];
+                I[86] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.SC_THR.Text));
-                f[87] = h[0];
-                f[88] = h[1];
-                f[89] = h[2];
-                f[90] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.SC_THR.Text));
+                I[87] = bytes[0];
+                I[88] = bytes[1];
+                I[89] = bytes[2];
+                I[90] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.ST_THR.Text));
-                f[91] = h[0];
-                f[92] = h[1];
-                f[93] = h[2];
-                f[94] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.ST_THR.Text));
+                I[91] = bytes[0];
+                I[92] = bytes[1];
+                I[93] = bytes[2];
+                I[94] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.UX_THR.Text));
-                f[95] = h[0];
-                f[96] = h[1];
-                f[97] = h[2];
-                f[98] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.UX_THR.Text));
+                I[95] = bytes[0];
+                I[96] = bytes[1];
+                I[97] = bytes[2];
+                I[98] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.UXX_THR.Text));
-                f[99] = h[0];
-                f[100] = h[1];
-                f[101] = h[2];
-                f[102] = h[3];
+                bytes = System.BitConverter.GetBytes(float.Parse(this.UXX_THR.Text));
+                I[99] = bytes[0];
+                I[100] = bytes[1];
+                I[101] = bytes[2];
+                I[102] = bytes[3];
 
-                h = System.BitConverter.GetBytes(float.Parse(this.IX_THR.Text));
-                f[103] = h[0];
-                f[104] = h[1];
-                f[105] = h[2];
-                f[106] = h[3];
-            } catch (System.Exception ai) {
-                System.Windows.Forms.MessageBox.Show(ai.Message);
+                bytes = System.BitConverter.GetBytes(float.Parse(this.IX_THR.Text));
+                I[103] = bytes[0];
+                I[104] = bytes[1];
+                I[105] = bytes[2];
+                I[106] = bytes[3];
+            } catch (System.Exception ex) {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 return;
             }
 
-            // Comparison and logic bytes alternate per field from f[107]. Field n puts its
-            // comparison at f[107 + 2n] and its logic at f[108 + 2n], so IX (n = 23) lands on
-            // f[153] and f[154]. Each byte is the item's position in its combo box, so the Items
+            // Comparison and logic bytes alternate per field from I[107]. Field n puts its
+            // comparison at I[107 + 2n] and its logic at I[108 + 2n], so IX (n = 23) lands on
+            // I[153] and I[154]. Each byte is the item's position in its combo box, so the Items
             // order is the encoding. A SelectedIndex of -1 casts to 0xFF.
-            f[107] = (byte)UA_S_L.SelectedIndex;
-            f[108] = (byte)UA_C_L.SelectedIndex;
-            f[109] = (byte)UB_S_L.SelectedIndex;
-            f[110] = (byte)UB_C_L.SelectedIndex;
-            f[111] = (byte)UC_S_L.SelectedIndex;
-            f[112] = (byte)UC_C_L.SelectedIndex;
-            f[113] = (byte)IA_S_L.SelectedIndex;
-            f[114] = (byte)IA_C_L.SelectedIndex;
-            f[115] = (byte)IB_S_L.SelectedIndex;
-            f[116] = (byte)IB_C_L.SelectedIndex;
-            f[117] = (byte)IC_S_L.SelectedIndex;
-            f[118] = (byte)IC_C_L.SelectedIndex;
-            f[119] = (byte)UAB_S_L.SelectedIndex;
-            f[120] = (byte)UAB_C_L.SelectedIndex;
-            f[121] = (byte)UBC_S_L.SelectedIndex;
-            f[122] = (byte)UBC_C_L.SelectedIndex;
-            f[123] = (byte)UCA_S_L.SelectedIndex;
-            f[124] = (byte)UCA_C_L.SelectedIndex;
-            f[125] = (byte)PA_S_L.SelectedIndex;
-            f[126] = (byte)PA_C_L.SelectedIndex;
-            f[127] = (byte)PB_S_L.SelectedIndex;
-            f[128] = (byte)PB_C_L.SelectedIndex;
-            f[129] = (byte)PC_S_L.SelectedIndex;
-            f[130] = (byte)PC_C_L.SelectedIndex;
-            f[131] = (byte)PT_S_L.SelectedIndex;
-            f[132] = (byte)PT_C_L.SelectedIndex;
-            f[133] = (byte)QA_S_L.SelectedIndex;
-            f[134] = (byte)QA_C_L.SelectedIndex;
-            f[135] = (byte)QB_S_L.SelectedIndex;
-            f[136] = (byte)QB_C_L.SelectedIndex;
-            f[137] = (byte)QC_S_L.SelectedIndex;
-            f[138] = (byte)QC_C_L.SelectedIndex;
-            f[139] = (byte)QT_S_L.SelectedIndex;
-            f[140] = (byte)QT_C_L.SelectedIndex;
-            f[141] = (byte)SA_S_L.SelectedIndex;
-            f[142] = (byte)SA_C_L.SelectedIndex;
-            f[143] = (byte)SB_S_L.SelectedIndex;
-            f[144] = (byte)SB_C_L.SelectedIndex;
-            f[145] = (byte)SC_S_L.SelectedIndex;
-            f[146] = (byte)SC_C_L.SelectedIndex;
-            f[147] = (byte)ST_S_L.SelectedIndex;
-            f[148] = (byte)ST_C_L.SelectedIndex;
-            f[149] = (byte)UX_S_L.SelectedIndex;
-            f[150] = (byte)UX_C_L.SelectedIndex;
-            f[151] = (byte)UXX_S_L.SelectedIndex;
-            f[152] = (byte)UXX_C_L.SelectedIndex;
-            f[153] = (byte)IX_S_L.SelectedIndex;
-            f[154] = (byte)IX_C_L.SelectedIndex;
+            I[107] = (byte)UA_S_L.SelectedIndex;
+            I[108] = (byte)UA_C_L.SelectedIndex;
+            I[109] = (byte)UB_S_L.SelectedIndex;
+            I[110] = (byte)UB_C_L.SelectedIndex;
+            I[111] = (byte)UC_S_L.SelectedIndex;
+            I[112] = (byte)UC_C_L.SelectedIndex;
+            I[113] = (byte)IA_S_L.SelectedIndex;
+            I[114] = (byte)IA_C_L.SelectedIndex;
+            I[115] = (byte)IB_S_L.SelectedIndex;
+            I[116] = (byte)IB_C_L.SelectedIndex;
+            I[117] = (byte)IC_S_L.SelectedIndex;
+            I[118] = (byte)IC_C_L.SelectedIndex;
+            I[119] = (byte)UAB_S_L.SelectedIndex;
+            I[120] = (byte)UAB_C_L.SelectedIndex;
+            I[121] = (byte)UBC_S_L.SelectedIndex;
+            I[122] = (byte)UBC_C_L.SelectedIndex;
+            I[123] = (byte)UCA_S_L.SelectedIndex;
+            I[124] = (byte)UCA_C_L.SelectedIndex;
+            I[125] = (byte)PA_S_L.SelectedIndex;
+            I[126] = (byte)PA_C_L.SelectedIndex;
+            I[127] = (byte)PB_S_L.SelectedIndex;
+            I[128] = (byte)PB_C_L.SelectedIndex;
+            I[129] = (byte)PC_S_L.SelectedIndex;
+            I[130] = (byte)PC_C_L.SelectedIndex;
+            I[131] = (byte)PT_S_L.SelectedIndex;
+            I[132] = (byte)PT_C_L.SelectedIndex;
+            I[133] = (byte)QA_S_L.SelectedIndex;
+            I[134] = (byte)QA_C_L.SelectedIndex;
+            I[135] = (byte)QB_S_L.SelectedIndex;
+            I[136] = (byte)QB_C_L.SelectedIndex;
+            I[137] = (byte)QC_S_L.SelectedIndex;
+            I[138] = (byte)QC_C_L.SelectedIndex;
+            I[139] = (byte)QT_S_L.SelectedIndex;
+            I[140] = (byte)QT_C_L.SelectedIndex;
+            I[141] = (byte)SA_S_L.SelectedIndex;
+            I[142] = (byte)SA_C_L.SelectedIndex;
+            I[143] = (byte)SB_S_L.SelectedIndex;
+            I[144] = (byte)SB_C_L.SelectedIndex;
+            I[145] = (byte)SC_S_L.SelectedIndex;
+            I[146] = (byte)SC_C_L.SelectedIndex;
+            I[147] = (byte)ST_S_L.SelectedIndex;
+            I[148] = (byte)ST_C_L.SelectedIndex;
+            I[149] = (byte)UX_S_L.SelectedIndex;
+            I[150] = (byte)UX_C_L.SelectedIndex;
+            I[151] = (byte)UXX_S_L.SelectedIndex;
+            I[152] = (byte)UXX_C_L.SelectedIndex;
+            I[153] = (byte)IX_S_L.SelectedIndex;
+            I[154] = (byte)IX_C_L.SelectedIndex;
 
             // The CRC is filled in only after every payload byte is set, because it is computed
-            // from f. It goes into f[155] and f[156].
-            m.GetCRC(f, ref b);
-            f[f.Length - 2] = b[0];
-            f[f.Length - 1] = b[1];
+            // from I. It goes into I[155] and I[156].
+            m.GetCRC(I, ref C);
+            I[I.Length - 2] = C[0];
+            I[I.Length - 1] = C[1];
 
             try {
-                Modbus.sp.Write(f, 0, f.Length);
+                Modbus.sp.Write(I, 0, I.Length);
                 // A short pause before reading gives the meter time to start its reply.
                 System.Threading.Thread.Sleep(20);
-                m.GetResponse(ref g);
-            } catch (System.Exception ai) {
-                System.Windows.Forms.MessageBox.Show(ai.Message + " 请确定串口及地址设置！");
+                m.GetResponse(ref b);
+            } catch (System.Exception ex) {
+                System.Windows.Forms.MessageBox.Show(ex.Message + " 请确定串口及地址设置！");
                 return;
             }
 
             // Success is decided only by CheckResponse on the 8-byte reply.
-            if (m.CheckResponse(g)) {
+            if (m.CheckResponse(b)) {
                 System.Windows.Forms.MessageBox.Show("设置成功！");
             } else {
                 System.Windows.Forms.MessageBox.Show("未能成功设置！");
@@ -474,8 +473,8 @@ namespace _645ClearE {
 
         /// <summary>
         /// Reads the same 74 registers back with function 0x03 and fills in the form. The 153-byte
-        /// reply buffer holds address, function, byte count, 148 data bytes and CRC. Data byte f[k]
-        /// of the write payload therefore appears here as g[k - 4].
+        /// reply buffer holds address, function, byte count, 148 data bytes and CRC. Data byte I[k]
+        /// of the write payload therefore appears here as b[k - 4].
         /// </summary>
         private void button81_Click(object sender, System.EventArgs e) {
             if (!CheckAddr())
@@ -483,224 +482,223 @@ namespace _645ClearE {
            
             Modbus.sp.DiscardOutBuffer();
             Modbus.sp.DiscardInBuffer();
-            byte[] b = new byte[4];
-            float d = 0.0f;
-            byte[] f = new byte[8];
-            byte[] g = new byte[153];
-            byte[] h = new byte[2];
-            ushort i = 0;
+            byte[] bytes = new byte[4];
+            float f = 0.0f;
+            byte[] I = new byte[8];
+            byte[] b = new byte[153];
+            byte[] C = new byte[2];
 
-            f[0] = System.Convert.ToByte(Parameters.Address);
+            I[0] = System.Convert.ToByte(Parameters.Address);
             // Uses the same start register and count as the write, so the reply carries the exact
             // layout that button79_Click sends.
-            f[1] = 0x03;
-            f[2] = 0x7A;
-            f[3] = 0x00;
-            f[4] = 0x00;
-            f[5] = 0x4A;
-            m.GetCRC(f, ref h);
-            m.GetCRC(f, ref h);
-            f[f.Length - 2] = h[0];
-            f[f.Length - 1] = h[1];
+            I[1] = 0x03;
+            I[2] = 0x7A;
+            I[3] = 0x00;
+            I[4] = 0x00;
+            I[5] = 0x4A;
+            m.GetCRC(I, ref C);
+            m.GetCRC(I, ref C);
+            I[I.Length - 2] = C[0];
+            I[I.Length - 1] = C[1];
 
             try {
-                Modbus.sp.Write(f, 0, f.Length);
+                Modbus.sp.Write(I, 0, I.Length);
                 System.Threading.Thread.Sleep(20);
-                m.GetResponse(ref g);
-            } catch (System.Exception k) {
-                System.Windows.Forms.MessageBox.Show(k.Message + " 请确定串口及地址设置！");
+                m.GetResponse(ref b);
+            } catch (System.Exception ex) {
+                System.Windows.Forms.MessageBox.Show(ex.Message + " 请确定串口及地址设置！");
                 return;
             }
 
-            if (m.CheckResponse(g)) {
+            if (m.CheckResponse(b)) {
                 if (Parameters.IsUse485) {
                 }
 
-                // Flag bits mirror the write, with g[3..5] matching f[7..9]. Every box is set
+                // Flag bits mirror the write, with b[3..5] matching I[7..9]. Every box is set
                 // either way, so no checked state from an earlier read is left over.
-                if ((g[3] & 0x01) == 1) this.UA_FLAG.Checked = true; else this.UA_FLAG.Checked = false;
-                if ((g[3] & 0x02) == 2) this.UB_FLAG.Checked = true; else this.UB_FLAG.Checked = false;
-                if ((g[3] & 0x04) == 4) this.UC_FLAG.Checked = true; else this.UC_FLAG.Checked = false;
+                if ((b[3] & 0x01) == 1) this.UA_FLAG.Checked = true; else this.UA_FLAG.Checked = false;
+                if ((b[3] & 0x02) == 2) this.UB_FLAG.Checked = true; else this.UB_FLAG.Checked = false;
+                if ((b[3] & 0x04) == 4) this.UC_FLAG.Checked = true; else this.UC_FLAG.Checked = false;
 
-                if ((g[3] & 0x08) == 8) this.IA_FLAG.Checked = true; else this.IA_FLAG.Checked = false;
-                if ((g[3] & 0x10) == 16) this.IB_FLAG.Checked = true; else this.IB_FLAG.Checked = false;
-                if ((g[3] & 0x20) == 32) this.IC_FLAG.Checked = true; else this.IC_FLAG.Checked = false;
+                if ((b[3] & 0x08) == 8) this.IA_FLAG.Checked = true; else this.IA_FLAG.Checked = false;
+                if ((b[3] & 0x10) == 16) this.IB_FLAG.Checked = true; else this.IB_FLAG.Checked = false;
+                if ((b[3] & 0x20) == 32) this.IC_FLAG.Checked = true; else this.IC_FLAG.Checked = false;
 
-                if ((g[3] & 0x40) == 64) this.UAB_FLAG.Checked = true; else this.UAB_FLAG.Checked = false;
-                if ((g[3] & 0x80) == 128) this.UBC_FLAG.Checked = true; else this.UBC_FLAG.Checked = false;
-                if ((g[4] & 0x01) == 1) this.UCA_FLAG.Checked = true; else this.UCA_FLAG.Checked = false;
+                if ((b[3] & 0x40) == 64) this.UAB_FLAG.Checked = true; else this.UAB_FLAG.Checked = false;
+                if ((b[3] & 0x80) == 128) this.UBC_FLAG.Checked = true; else this.UBC_FLAG.Checked = false;
+                if ((b[4] & 0x01) == 1) this.UCA_FLAG.Checked = true; else this.UCA_FLAG.Checked = false;
 
-                if ((g[4] & 0x02) == 2) this.PA_FLAG.Checked = true; else this.PA_FLAG.Checked = false;
-                if ((g[4] & 0x04) == 4) this.PB_FLAG.Checked = true; else this.PB_FLAG.Checked = false;
-                if ((g[4] & 0x08) == 8) this.PC_FLAG.Checked = true; else this.PC_FLAG.Checked = false;
-                if ((g[4] & 0x10) == 16) this.PT_FLAG.Checked = true; else this.PT_FLAG.Checked = false;
+                if ((b[4] & 0x02) == 2) this.PA_FLAG.Checked = true; else this.PA_FLAG.Checked = false;
+                if ((b[4] & 0x04) == 4) this.PB_FLAG.Checked = true; else this.PB_FLAG.Checked = false;
+                if ((b[4] & 0x08) == 8) this.PC_FLAG.Checked = true; else this.PC_FLAG.Checked = false;
+                if ((b[4] & 0x10) == 16) this.PT_FLAG.Checked = true; else this.PT_FLAG.Checked = false;
 
-                if ((g[4] & 0x20) == 32) this.QA_FLAG.Checked = true; else this.QA_FLAG.Checked = false;
-                if ((g[4] & 0x40) == 64) this.QB_FLAG.Checked = true; else this.QB_FLAG.Checked = false;
-                if ((g[4] & 0x80) == 128) this.QC_FLAG.Checked = true; else this.QC_FLAG.Checked = false;
-                if ((g[5] & 0x01) == 1) this.QT_FLAG.Checked = true; else this.QT_FLAG.Checked = false;
+                if ((b[4] & 0x20) == 32) this.QA_FLAG.Checked = true; else this.QA_FLAG.Checked = false;
+                if ((b[4] & 0x40) == 64) this.QB_FLAG.Checked = true; else this.QB_FLAG.Checked = false;
+                if ((b[4] & 0x80) == 128) this.QC_FLAG.Checked = true; else this.QC_FLAG.Checked = false;
+                if ((b[5] & 0x01) == 1) this.QT_FLAG.Checked = true; else this.QT_FLAG.Checked = false;
 
-                if ((g[5] & 0x02) == 2) this.SA_FLAG.Checked = true; else this.SA_FLAG.Checked = false;
-                if ((g[5] & 0x04) == 4) this.SB_FLAG.Checked = true; else this.SB_FLAG.Checked = false;
-                if ((g[5] & 0x08) == 8) this.SC_FLAG.Checked = true; else this.SC_FLAG.Checked = false;
-                if ((g[5] & 0x10) == 16) this.ST_FLAG.Checked = true; else this.ST_FLAG.Checked = false;
+                if ((b[5] & 0x02) == 2) this.SA_FLAG.Checked = true; else this.SA_FLAG.Checked = false;
+                if ((b[5] & 0x04) == 4) this.SB_FLAG.Checked = true; else this.SB_FLAG.Checked = false;
+                if ((b[5] & 0x08) == 8) this.SC_FLAG.Checked = true; else this.SC_FLAG.Checked = false;
+                if ((b[5] & 0x10) == 16) this.ST_FLAG.Checked = true; else this.ST_FLAG.Checked = false;
 
-                if ((g[5] & 0x20) == 32) this.UX_FLAG.Checked = true; else this.UX_FLAG.Checked = false;
-                if ((g[5] & 0x40) == 64) this.UXX_FLAG.Checked = true; else this.UXX_FLAG.Checked = false;
-                if ((g[5] & 0x80) == 128) this.IX_FLAG.Checked = true; else this.IX_FLAG.Checked = false;
-                // g[6] is the pad byte that matches f[10], and the thresholds start at g[7].
-                g[6] = 0;
+                if ((b[5] & 0x20) == 32) this.UX_FLAG.Checked = true; else this.UX_FLAG.Checked = false;
+                if ((b[5] & 0x40) == 64) this.UXX_FLAG.Checked = true; else this.UXX_FLAG.Checked = false;
+                if ((b[5] & 0x80) == 128) this.IX_FLAG.Checked = true; else this.IX_FLAG.Checked = false;
+                // b[6] is the pad byte that matches I[10], and the thresholds start at b[7].
+                b[6] = 0;
 
                 // 读取各阈值
-                b[0] = g[7]; b[1] = g[8]; b[2] = g[9]; b[3] = g[10];
-                // Threshold n is rebuilt from g[7 + 4n] to g[10 + 4n] in the same byte order it
+                bytes[0] = b[7]; bytes[1] = b[8]; bytes[2] = b[9]; bytes[3] = b[10];
+                // Threshold n is rebuilt from b[7 + 4n] to b[10 + 4n] in the same byte order it
                 // was sent. ToString uses the current culture, which matches float.Parse on the
                 // next write from the same machine.
-                d = System.BitConverter.ToSingle(b, 0);
-                this.UA_THR.Text = d.ToString();
-                // The comparison and logic for field n come from g[103 + 2n] and g[104 + 2n]. A
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.UA_THR.Text = f.ToString();
+                // The comparison and logic for field n come from b[103 + 2n] and b[104 + 2n]. A
                 // value beyond the combo box's items (0–5 for comparisons, 0–1 for logic), such as
                 // the 0xFF an empty box is written as, leaves the box empty.
-                this.UA_S_L.SelectedIndex = g[103] < this.UA_S_L.Items.Count ? g[103] : -1;
-                this.UA_C_L.SelectedIndex = g[104] < this.UA_C_L.Items.Count ? g[104] : -1;
+                this.UA_S_L.SelectedIndex = b[103] < this.UA_S_L.Items.Count ? b[103] : -1;
+                this.UA_C_L.SelectedIndex = b[104] < this.UA_C_L.Items.Count ? b[104] : -1;
 
-                b[0] = g[11]; b[1] = g[12]; b[2] = g[13]; b[3] = g[14];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.UB_THR.Text = d.ToString();
-                this.UB_S_L.SelectedIndex = g[105] < this.UB_S_L.Items.Count ? g[105] : -1;
-                this.UB_C_L.SelectedIndex = g[106] < this.UB_C_L.Items.Count ? g[106] : -1;
+                bytes[0] = b[11]; bytes[1] = b[12]; bytes[2] = b[13]; bytes[3] = b[14];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.UB_THR.Text = f.ToString();
+                this.UB_S_L.SelectedIndex = b[105] < this.UB_S_L.Items.Count ? b[105] : -1;
+                this.UB_C_L.SelectedIndex = b[106] < this.UB_C_L.Items.Count ? b[106] : -1;
 
-                b[0] = g[15]; b[1] = g[16]; b[2] = g[17]; b[3] = g[18];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.UC_THR.Text = d.ToString();
-                this.UC_S_L.SelectedIndex = g[107] < this.UC_S_L.Items.Count ? g[107] : -1;
-                this.UC_C_L.SelectedIndex = g[108] < this.UC_C_L.Items.Count ? g[108] : -1;
+                bytes[0] = b[15]; bytes[1] = b[16]; bytes[2] = b[17]; bytes[3] = b[18];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.UC_THR.Text = f.ToString();
+                this.UC_S_L.SelectedIndex = b[107] < this.UC_S_L.Items.Count ? b[107] : -1;
+                this.UC_C_L.SelectedIndex = b[108] < this.UC_C_L.Items.Count ? b[108] : -1;
 
-                b[0] = g[19]; b[1] = g[20]; b[2] = g[21]; b[3] = g[22];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.IA_THR.Text = d.ToString();
-                this.IA_S_L.SelectedIndex = g[109] < this.IA_S_L.Items.Count ? g[109] : -1;
-                this.IA_C_L.SelectedIndex = g[110] < this.IA_C_L.Items.Count ? g[110] : -1;
+                bytes[0] = b[19]; bytes[1] = b[20]; bytes[2] = b[21]; bytes[3] = b[22];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.IA_THR.Text = f.ToString();
+                this.IA_S_L.SelectedIndex = b[109] < this.IA_S_L.Items.Count ? b[109] : -1;
+                this.IA_C_L.SelectedIndex = b[110] < this.IA_C_L.Items.Count ? b[110] : -1;
 
-                b[0] = g[23]; b[1] = g[24]; b[2] = g[25]; b[3] = g[26];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.IB_THR.Text = d.ToString();
-                this.IB_S_L.SelectedIndex = g[111] < this.IB_S_L.Items.Count ? g[111] : -1;
-                this.IB_C_L.SelectedIndex = g[112] < this.IB_C_L.Items.Count ? g[112] : -1;
+                bytes[0] = b[23]; bytes[1] = b[24]; bytes[2] = b[25]; bytes[3] = b[26];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.IB_THR.Text = f.ToString();
+                this.IB_S_L.SelectedIndex = b[111] < this.IB_S_L.Items.Count ? b[111] : -1;
+                this.IB_C_L.SelectedIndex = b[112] < this.IB_C_L.Items.Count ? b[112] : -1;
 
-                b[0] = g[27]; b[1] = g[28]; b[2] = g[29]; b[3] = g[30];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.IC_THR.Text = d.ToString();
-                this.IC_S_L.SelectedIndex = g[113] < this.IC_S_L.Items.Count ? g[113] : -1;
-                this.IC_C_L.SelectedIndex = g[114] < this.IC_C_L.Items.Count ? g[114] : -1;
+                bytes[0] = b[27]; bytes[1] = b[28]; bytes[2] = b[29]; bytes[3] = b[30];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.IC_THR.Text = f.ToString();
+                this.IC_S_L.SelectedIndex = b[113] < this.IC_S_L.Items.Count ? b[113] : -1;
+                this.IC_C_L.SelectedIndex = b[114] < this.IC_C_L.Items.Count ? b[114] : -1;
 
-                b[0] = g[31]; b[1] = g[32]; b[2] = g[33]; b[3] = g[34];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.UAB_THR.Text = d.ToString();
-                this.UAB_S_L.SelectedIndex = g[115] < this.UAB_S_L.Items.Count ? g[115] : -1;
-                this.UAB_C_L.SelectedIndex = g[116] < this.UAB_C_L.Items.Count ? g[116] : -1;
+                bytes[0] = b[31]; bytes[1] = b[32]; bytes[2] = b[33]; bytes[3] = b[34];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.UAB_THR.Text = f.ToString();
+                this.UAB_S_L.SelectedIndex = b[115] < this.UAB_S_L.Items.Count ? b[115] : -1;
+                this.UAB_C_L.SelectedIndex = b[116] < this.UAB_C_L.Items.Count ? b[116] : -1;
 
-                b[0] = g[35]; b[1] = g[36]; b[2] = g[37]; b[3] = g[38];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.UBC_THR.Text = d.ToString();
-                this.UBC_S_L.SelectedIndex = g[117] < this.UBC_S_L.Items.Count ? g[117] : -1;
-                this.UBC_C_L.SelectedIndex = g[118] < this.UBC_C_L.Items.Count ? g[118] : -1;
+                bytes[0] = b[35]; bytes[1] = b[36]; bytes[2] = b[37]; bytes[3] = b[38];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.UBC_THR.Text = f.ToString();
+                this.UBC_S_L.SelectedIndex = b[117] < this.UBC_S_L.Items.Count ? b[117] : -1;
+                this.UBC_C_L.SelectedIndex = b[118] < this.UBC_C_L.Items.Count ? b[118] : -1;
 
-                b[0] = g[39]; b[1] = g[40]; b[2] = g[41]; b[3] = g[42];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.UCA_THR.Text = d.ToString();
-                this.UCA_S_L.SelectedIndex = g[119] < this.UCA_S_L.Items.Count ? g[119] : -1;
-                this.UCA_C_L.SelectedIndex = g[120] < this.UCA_C_L.Items.Count ? g[120] : -1;
+                bytes[0] = b[39]; bytes[1] = b[40]; bytes[2] = b[41]; bytes[3] = b[42];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.UCA_THR.Text = f.ToString();
+                this.UCA_S_L.SelectedIndex = b[119] < this.UCA_S_L.Items.Count ? b[119] : -1;
+                this.UCA_C_L.SelectedIndex = b[120] < this.UCA_C_L.Items.Count ? b[120] : -1;
                 
-                b[0] = g[43]; b[1] = g[44]; b[2] = g[45]; b[3] = g[46];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.PA_THR.Text = d.ToString();
-                this.PA_S_L.SelectedIndex = g[121] < this.PA_S_L.Items.Count ? g[121] : -1;
-                this.PA_C_L.SelectedIndex = g[122] < this.PA_C_L.Items.Count ? g[122] : -1;
+                bytes[0] = b[43]; bytes[1] = b[44]; bytes[2] = b[45]; bytes[3] = b[46];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.PA_THR.Text = f.ToString();
+                this.PA_S_L.SelectedIndex = b[121] < this.PA_S_L.Items.Count ? b[121] : -1;
+                this.PA_C_L.SelectedIndex = b[122] < this.PA_C_L.Items.Count ? b[122] : -1;
 
-                b[0] = g[47]; b[1] = g[48]; b[2] = g[49]; b[3] = g[50];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.PB_THR.Text = d.ToString();
-                this.PB_S_L.SelectedIndex = g[123] < this.PB_S_L.Items.Count ? g[123] : -1;
-                this.PB_C_L.SelectedIndex = g[124] < this.PB_C_L.Items.Count ? g[124] : -1;
+                bytes[0] = b[47]; bytes[1] = b[48]; bytes[2] = b[49]; bytes[3] = b[50];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.PB_THR.Text = f.ToString();
+                this.PB_S_L.SelectedIndex = b[123] < this.PB_S_L.Items.Count ? b[123] : -1;
+                this.PB_C_L.SelectedIndex = b[124] < this.PB_C_L.Items.Count ? b[124] : -1;
 
-                b[0] = g[51]; b[1] = g[52]; b[2] = g[53]; b[3] = g[54];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.PC_THR.Text = d.ToString();
-                this.PC_S_L.SelectedIndex = g[125] < this.PC_S_L.Items.Count ? g[125] : -1;
-                this.PC_C_L.SelectedIndex = g[126] < this.PC_C_L.Items.Count ? g[126] : -1;
+                bytes[0] = b[51]; bytes[1] = b[52]; bytes[2] = b[53]; bytes[3] = b[54];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.PC_THR.Text = f.ToString();
+                this.PC_S_L.SelectedIndex = b[125] < this.PC_S_L.Items.Count ? b[125] : -1;
+                this.PC_C_L.SelectedIndex = b[126] < this.PC_C_L.Items.Count ? b[126] : -1;
 
-                b[0] = g[55]; b[1] = g[56]; b[2] = g[57]; b[3] = g[58];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.PT_THR.Text = d.ToString();
-                this.PT_S_L.SelectedIndex = g[127] < this.PT_S_L.Items.Count ? g[127] : -1;
-                this.PT_C_L.SelectedIndex = g[128] < this.PT_C_L.Items.Count ? g[128] : -1;
+                bytes[0] = b[55]; bytes[1] = b[56]; bytes[2] = b[57]; bytes[3] = b[58];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.PT_THR.Text = f.ToString();
+                this.PT_S_L.SelectedIndex = b[127] < this.PT_S_L.Items.Count ? b[127] : -1;
+                this.PT_C_L.SelectedIndex = b[128] < this.PT_C_L.Items.Count ? b[128] : -1;
 
-                b[0] = g[59]; b[1] = g[60]; b[2] = g[61]; b[3] = g[62];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.QA_THR.Text = d.ToString();
-                this.QA_S_L.SelectedIndex = g[129] < this.QA_S_L.Items.Count ? g[129] : -1;
-                this.QA_C_L.SelectedIndex = g[130] < this.QA_C_L.Items.Count ? g[130] : -1;
+                bytes[0] = b[59]; bytes[1] = b[60]; bytes[2] = b[61]; bytes[3] = b[62];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.QA_THR.Text = f.ToString();
+                this.QA_S_L.SelectedIndex = b[129] < this.QA_S_L.Items.Count ? b[129] : -1;
+                this.QA_C_L.SelectedIndex = b[130] < this.QA_C_L.Items.Count ? b[130] : -1;
 
-                b[0] = g[63]; b[1] = g[64]; b[2] = g[65]; b[3] = g[66];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.QB_THR.Text = d.ToString();
-                this.QB_S_L.SelectedIndex = g[131] < this.QB_S_L.Items.Count ? g[131] : -1;
-                this.QB_C_L.SelectedIndex = g[132] < this.QB_C_L.Items.Count ? g[132] : -1;
+                bytes[0] = b[63]; bytes[1] = b[64]; bytes[2] = b[65]; bytes[3] = b[66];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.QB_THR.Text = f.ToString();
+                this.QB_S_L.SelectedIndex = b[131] < this.QB_S_L.Items.Count ? b[131] : -1;
+                this.QB_C_L.SelectedIndex = b[132] < this.QB_C_L.Items.Count ? b[132] : -1;
 
-                b[0] = g[67]; b[1] = g[68]; b[2] = g[69]; b[3] = g[70];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.QC_THR.Text = d.ToString();
-                this.QC_S_L.SelectedIndex = g[133] < this.QC_S_L.Items.Count ? g[133] : -1;
-                this.QC_C_L.SelectedIndex = g[134] < this.QC_C_L.Items.Count ? g[134] : -1;
+                bytes[0] = b[67]; bytes[1] = b[68]; bytes[2] = b[69]; bytes[3] = b[70];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.QC_THR.Text = f.ToString();
+                this.QC_S_L.SelectedIndex = b[133] < this.QC_S_L.Items.Count ? b[133] : -1;
+                this.QC_C_L.SelectedIndex = b[134] < this.QC_C_L.Items.Count ? b[134] : -1;
 
-                b[0] = g[71]; b[1] = g[72]; b[2] = g[73]; b[3] = g[74];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.QT_THR.Text = d.ToString();
-                this.QT_S_L.SelectedIndex = g[135] < this.QT_S_L.Items.Count ? g[135] : -1;
-                this.QT_C_L.SelectedIndex = g[136] < this.QT_C_L.Items.Count ? g[136] : -1;
+                bytes[0] = b[71]; bytes[1] = b[72]; bytes[2] = b[73]; bytes[3] = b[74];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.QT_THR.Text = f.ToString();
+                this.QT_S_L.SelectedIndex = b[135] < this.QT_S_L.Items.Count ? b[135] : -1;
+                this.QT_C_L.SelectedIndex = b[136] < this.QT_C_L.Items.Count ? b[136] : -1;
 
-                b[0] = g[75]; b[1] = g[76]; b[2] = g[77]; b[3] = g[78];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.SA_THR.Text = d.ToString();
-                this.SA_S_L.SelectedIndex = g[137] < this.SA_S_L.Items.Count ? g[137] : -1;
-                this.SA_C_L.SelectedIndex = g[138] < this.SA_C_L.Items.Count ? g[138] : -1;
+                bytes[0] = b[75]; bytes[1] = b[76]; bytes[2] = b[77]; bytes[3] = b[78];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.SA_THR.Text = f.ToString();
+                this.SA_S_L.SelectedIndex = b[137] < this.SA_S_L.Items.Count ? b[137] : -1;
+                this.SA_C_L.SelectedIndex = b[138] < this.SA_C_L.Items.Count ? b[138] : -1;
 
-                b[0] = g[79]; b[1] = g[80]; b[2] = g[81]; b[3] = g[82];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.SB_THR.Text = d.ToString();
-                this.SB_S_L.SelectedIndex = g[139] < this.SB_S_L.Items.Count ? g[139] : -1;
-                this.SB_C_L.SelectedIndex = g[140] < this.SB_C_L.Items.Count ? g[140] : -1;
+                bytes[0] = b[79]; bytes[1] = b[80]; bytes[2] = b[81]; bytes[3] = b[82];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.SB_THR.Text = f.ToString();
+                this.SB_S_L.SelectedIndex = b[139] < this.SB_S_L.Items.Count ? b[139] : -1;
+                this.SB_C_L.SelectedIndex = b[140] < this.SB_C_L.Items.Count ? b[140] : -1;
 
-                b[0] = g[83]; b[1] = g[84]; b[2] = g[85]; b[3] = g[86];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.SC_THR.Text = d.ToString();
-                this.SC_S_L.SelectedIndex = g[141] < this.SC_S_L.Items.Count ? g[141] : -1;
-                this.SC_C_L.SelectedIndex = g[142] < this.SC_C_L.Items.Count ? g[142] : -1;
+                bytes[0] = b[83]; bytes[1] = b[84]; bytes[2] = b[85]; bytes[3] = b[86];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.SC_THR.Text = f.ToString();
+                this.SC_S_L.SelectedIndex = b[141] < this.SC_S_L.Items.Count ? b[141] : -1;
+                this.SC_C_L.SelectedIndex = b[142] < this.SC_C_L.Items.Count ? b[142] : -1;
 
-                b[0] = g[87]; b[1] = g[88]; b[2] = g[89]; b[3] = g[90];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.ST_THR.Text = d.ToString();
-                this.ST_S_L.SelectedIndex = g[143] < this.ST_S_L.Items.Count ? g[143] : -1;
-                this.ST_C_L.SelectedIndex = g[144] < this.ST_C_L.Items.Count ? g[144] : -1;
+                bytes[0] = b[87]; bytes[1] = b[88]; bytes[2] = b[89]; bytes[3] = b[90];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.ST_THR.Text = f.ToString();
+                this.ST_S_L.SelectedIndex = b[143] < this.ST_S_L.Items.Count ? b[143] : -1;
+                this.ST_C_L.SelectedIndex = b[144] < this.ST_C_L.Items.Count ? b[144] : -1;
 
-                b[0] = g[91]; b[1] = g[92]; b[2] = g[93]; b[3] = g[94];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.UX_THR.Text = d.ToString();
-                this.UX_S_L.SelectedIndex = g[145] < this.UX_S_L.Items.Count ? g[145] : -1;
-                this.UX_C_L.SelectedIndex = g[146] < this.UX_C_L.Items.Count ? g[146] : -1;
+                bytes[0] = b[91]; bytes[1] = b[92]; bytes[2] = b[93]; bytes[3] = b[94];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.UX_THR.Text = f.ToString();
+                this.UX_S_L.SelectedIndex = b[145] < this.UX_S_L.Items.Count ? b[145] : -1;
+                this.UX_C_L.SelectedIndex = b[146] < this.UX_C_L.Items.Count ? b[146] : -1;
 
-                b[0] = g[95]; b[1] = g[96]; b[2] = g[97]; b[3] = g[98];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.UXX_THR.Text = d.ToString();
-                this.UXX_S_L.SelectedIndex = g[147] < this.UXX_S_L.Items.Count ? g[147] : -1;
-                this.UXX_C_L.SelectedIndex = g[148] < this.UXX_C_L.Items.Count ? g[148] : -1;
+                bytes[0] = b[95]; bytes[1] = b[96]; bytes[2] = b[97]; bytes[3] = b[98];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.UXX_THR.Text = f.ToString();
+                this.UXX_S_L.SelectedIndex = b[147] < this.UXX_S_L.Items.Count ? b[147] : -1;
+                this.UXX_C_L.SelectedIndex = b[148] < this.UXX_C_L.Items.Count ? b[148] : -1;
 
-                b[0] = g[99]; b[1] = g[100]; b[2] = g[101]; b[3] = g[102];
-                d = System.BitConverter.ToSingle(b, 0);
-                this.IX_THR.Text = d.ToString();
-                this.IX_S_L.SelectedIndex = g[149] < this.IX_S_L.Items.Count ? g[149] : -1;
-                this.IX_C_L.SelectedIndex = g[150] < this.IX_C_L.Items.Count ? g[150] : -1;
+                bytes[0] = b[99]; bytes[1] = b[100]; bytes[2] = b[101]; bytes[3] = b[102];
+                f = System.BitConverter.ToSingle(bytes, 0);
+                this.IX_THR.Text = f.ToString();
+                this.IX_S_L.SelectedIndex = b[149] < this.IX_S_L.Items.Count ? b[149] : -1;
+                this.IX_C_L.SelectedIndex = b[150] < this.IX_C_L.Items.Count ? b[150] : -1;
 
                 System.Windows.Forms.MessageBox.Show("读取成功！");
             } else {
