@@ -511,9 +511,6 @@ namespace _645ClearE {
             }
 
             if (m.CheckResponse(b)) {
-                if (Parameters.IsUse485) {
-                }
-
                 // Flag bits mirror the write, with b[3..5] matching I[7..9]. Every box is set
                 // either way, so no checked state from an earlier read is left over.
                 if ((b[3] & 0x01) == 1) this.UA_FLAG.Checked = true; else this.UA_FLAG.Checked = false;

@@ -14,7 +14,5 @@ namespace _645ClearE
         public static string Address;
         /// <summary>The kind of message last sent; 0x1F for a settings write.</summary>
         public static int MessageType;
-        /// <summary>True when the meter is reached over RS-485.</summary>
-        public static bool IsUse485;
     }
 }
