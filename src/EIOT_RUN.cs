@@ -150,7 +150,7 @@ namespace _645ClearE {
         /// user only sees the address message.
         /// </summary>
         private bool CheckAddr() {
-            if (!(Parameters.IsRightAddr==1 ))
+            if (Parameters.IsRightAddr != 1)
             {
                 System.Windows.Forms.MessageBox.Show("请确认已输入正确的地址！");
                 return false;
@@ -170,7 +170,7 @@ namespace _645ClearE {
         /// four-byte thresholds, then 24 pairs of comparison and logic indices.
         /// </summary>
         private void button79_Click(object sender, System.EventArgs e) {
-            Parameters.MessageType = 31;
+            Parameters.MessageType = 0x1f;
             byte[] C = new byte[2];
             // This check runs before the port is touched, so a failed check leaves both buffers
             // alone.
@@ -513,36 +513,36 @@ namespace _645ClearE {
             if (m.CheckResponse(b)) {
                 // Flag bits mirror the write, with b[3..5] matching I[7..9]. Every box is set
                 // either way, so no checked state from an earlier read is left over.
-                if ((b[3] & 0x01) == 1) this.UA_FLAG.Checked = true; else this.UA_FLAG.Checked = false;
-                if ((b[3] & 0x02) == 2) this.UB_FLAG.Checked = true; else this.UB_FLAG.Checked = false;
-                if ((b[3] & 0x04) == 4) this.UC_FLAG.Checked = true; else this.UC_FLAG.Checked = false;
+                if ((b[3] & 0x01) == 0x01) this.UA_FLAG.Checked = true; else this.UA_FLAG.Checked = false;
+                if ((b[3] & 0x02) == 0x02) this.UB_FLAG.Checked = true; else this.UB_FLAG.Checked = false;
+                if ((b[3] & 0x04) == 0x04) this.UC_FLAG.Checked = true; else this.UC_FLAG.Checked = false;
 
-                if ((b[3] & 0x08) == 8) this.IA_FLAG.Checked = true; else this.IA_FLAG.Checked = false;
-                if ((b[3] & 0x10) == 16) this.IB_FLAG.Checked = true; else this.IB_FLAG.Checked = false;
-                if ((b[3] & 0x20) == 32) this.IC_FLAG.Checked = true; else this.IC_FLAG.Checked = false;
+                if ((b[3] & 0x08) == 0x08) this.IA_FLAG.Checked = true; else this.IA_FLAG.Checked = false;
+                if ((b[3] & 0x10) == 0x10) this.IB_FLAG.Checked = true; else this.IB_FLAG.Checked = false;
+                if ((b[3] & 0x20) == 0x20) this.IC_FLAG.Checked = true; else this.IC_FLAG.Checked = false;
 
-                if ((b[3] & 0x40) == 64) this.UAB_FLAG.Checked = true; else this.UAB_FLAG.Checked = false;
-                if ((b[3] & 0x80) == 128) this.UBC_FLAG.Checked = true; else this.UBC_FLAG.Checked = false;
-                if ((b[4] & 0x01) == 1) this.UCA_FLAG.Checked = true; else this.UCA_FLAG.Checked = false;
+                if ((b[3] & 0x40) == 0x40) this.UAB_FLAG.Checked = true; else this.UAB_FLAG.Checked = false;
+                if ((b[3] & 0x80) == 0x80) this.UBC_FLAG.Checked = true; else this.UBC_FLAG.Checked = false;
+                if ((b[4] & 0x01) == 0x01) this.UCA_FLAG.Checked = true; else this.UCA_FLAG.Checked = false;
 
-                if ((b[4] & 0x02) == 2) this.PA_FLAG.Checked = true; else this.PA_FLAG.Checked = false;
-                if ((b[4] & 0x04) == 4) this.PB_FLAG.Checked = true; else this.PB_FLAG.Checked = false;
-                if ((b[4] & 0x08) == 8) this.PC_FLAG.Checked = true; else this.PC_FLAG.Checked = false;
-                if ((b[4] & 0x10) == 16) this.PT_FLAG.Checked = true; else this.PT_FLAG.Checked = false;
+                if ((b[4] & 0x02) == 0x02) this.PA_FLAG.Checked = true; else this.PA_FLAG.Checked = false;
+                if ((b[4] & 0x04) == 0x04) this.PB_FLAG.Checked = true; else this.PB_FLAG.Checked = false;
+                if ((b[4] & 0x08) == 0x08) this.PC_FLAG.Checked = true; else this.PC_FLAG.Checked = false;
+                if ((b[4] & 0x10) == 0x10) this.PT_FLAG.Checked = true; else this.PT_FLAG.Checked = false;
 
-                if ((b[4] & 0x20) == 32) this.QA_FLAG.Checked = true; else this.QA_FLAG.Checked = false;
-                if ((b[4] & 0x40) == 64) this.QB_FLAG.Checked = true; else this.QB_FLAG.Checked = false;
-                if ((b[4] & 0x80) == 128) this.QC_FLAG.Checked = true; else this.QC_FLAG.Checked = false;
-                if ((b[5] & 0x01) == 1) this.QT_FLAG.Checked = true; else this.QT_FLAG.Checked = false;
+                if ((b[4] & 0x20) == 0x20) this.QA_FLAG.Checked = true; else this.QA_FLAG.Checked = false;
+                if ((b[4] & 0x40) == 0x40) this.QB_FLAG.Checked = true; else this.QB_FLAG.Checked = false;
+                if ((b[4] & 0x80) == 0x80) this.QC_FLAG.Checked = true; else this.QC_FLAG.Checked = false;
+                if ((b[5] & 0x01) == 0x01) this.QT_FLAG.Checked = true; else this.QT_FLAG.Checked = false;
 
-                if ((b[5] & 0x02) == 2) this.SA_FLAG.Checked = true; else this.SA_FLAG.Checked = false;
-                if ((b[5] & 0x04) == 4) this.SB_FLAG.Checked = true; else this.SB_FLAG.Checked = false;
-                if ((b[5] & 0x08) == 8) this.SC_FLAG.Checked = true; else this.SC_FLAG.Checked = false;
-                if ((b[5] & 0x10) == 16) this.ST_FLAG.Checked = true; else this.ST_FLAG.Checked = false;
+                if ((b[5] & 0x02) == 0x02) this.SA_FLAG.Checked = true; else this.SA_FLAG.Checked = false;
+                if ((b[5] & 0x04) == 0x04) this.SB_FLAG.Checked = true; else this.SB_FLAG.Checked = false;
+                if ((b[5] & 0x08) == 0x08) this.SC_FLAG.Checked = true; else this.SC_FLAG.Checked = false;
+                if ((b[5] & 0x10) == 0x10) this.ST_FLAG.Checked = true; else this.ST_FLAG.Checked = false;
 
-                if ((b[5] & 0x20) == 32) this.UX_FLAG.Checked = true; else this.UX_FLAG.Checked = false;
-                if ((b[5] & 0x40) == 64) this.UXX_FLAG.Checked = true; else this.UXX_FLAG.Checked = false;
-                if ((b[5] & 0x80) == 128) this.IX_FLAG.Checked = true; else this.IX_FLAG.Checked = false;
+                if ((b[5] & 0x20) == 0x20) this.UX_FLAG.Checked = true; else this.UX_FLAG.Checked = false;
+                if ((b[5] & 0x40) == 0x40) this.UXX_FLAG.Checked = true; else this.UXX_FLAG.Checked = false;
+                if ((b[5] & 0x80) == 0x80) this.IX_FLAG.Checked = true; else this.IX_FLAG.Checked = false;
                 // b[6] is the pad byte that matches I[10], and the thresholds start at b[7].
                 b[6] = 0;
 
