@@ -240,7 +240,7 @@ namespace _645ClearE
             // index: 0 for "IP-Connect", 1 for "Domain". With nothing selected the index is -1,
             // which goes out as 0xFF.
             byTrans4[11] = (byte)(地域.SelectedIndex);
-            byTrans4[12] = (byte)(0x00);
+            byTrans4[12] = 0x00;
             m.GetCRC(byTrans4, ref bResult4);
             byTrans4[byTrans4.Length - 2] = bResult4[0];
             byTrans4[byTrans4.Length - 1] = bResult4[1];
@@ -281,8 +281,7 @@ namespace _645ClearE
             byTrans5[6] = 0x50;
 
             {
-                string se1 = Convert.ToString(域名1.Text);
-                byte[] ArryString = System.Text.Encoding.ASCII.GetBytes(se1);
+                byte[] ArryString = System.Text.Encoding.ASCII.GetBytes(域名1.Text);
 
                 // MaxLength 50 on the text box keeps the text within the first 50 of the 80 data
                 // bytes. ASCII encoding gives one byte per character. Bytes after the text up to
@@ -389,8 +388,7 @@ namespace _645ClearE
             byTrans5[6] = 0x50;
 
             {
-                string se1 = Convert.ToString(域名设置3.Text);
-                byte[] ArryString = System.Text.Encoding.ASCII.GetBytes(se1);
+                byte[] ArryString = System.Text.Encoding.ASCII.GetBytes(域名设置3.Text);
 
                 int Count = 50 - ArryString.Length;
                 int k;
@@ -517,7 +515,6 @@ namespace _645ClearE
 
             if (m.CheckResponse(byResponse2))
             {
-                String se1 = "";
                 byte[] ArryString = new byte[50];
                 for (int k = 0; k < 50; k++)
                 {
@@ -525,8 +522,7 @@ namespace _645ClearE
                     
                 }
                 // Zero padding after the name stays in the text as NUL characters.
-                se1 = System.Text.Encoding.ASCII.GetString(ArryString);
-                域名1.Text = se1;
+                域名1.Text = System.Text.Encoding.ASCII.GetString(ArryString);
 
             }
             else
@@ -623,14 +619,12 @@ namespace _645ClearE
 
             if (m.CheckResponse(byResponse))
             {
-                String se1 = "";
                 byte[] ArryString = new byte[50];
                 for (int k = 0; k < 50; k++)
                 {
                     ArryString[k] = byResponse[3 + k];
                 }
-                se1 = System.Text.Encoding.ASCII.GetString(ArryString);
-                域名设置3.Text = se1;
+                域名设置3.Text = System.Text.Encoding.ASCII.GetString(ArryString);
             }
             else
             {
