@@ -645,7 +645,7 @@ namespace _645ClearE
             // register, register count, byte count), 214 data bytes and 2 CRC bytes: 7 + 214 + 2 =
             // 223.
             Byte[] I = new byte[223];
-            Byte[] bytes = new Byte[8];
+            Byte[] bytes;
             I[0] = Convert.ToByte(Parameters.Address);                   //地址
             I[1] = 0x10;                                                  //功能码
             I[2] = 0x7b;                                                 //起始寄存器的高字节
